@@ -1,0 +1,103 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Teigha.Customization
+{
+  /// <summary>
+  /// List of alias strings; negative indexes are ignored.
+  /// </summary>
+  public class AliasCollection : CustomizationCollection
+  {
+    internal AliasCollection()
+    {
+    }
+
+    public new string this[int index]
+    {
+      get
+      {
+        if (index >= 0)
+          return (string) this.List[index];
+        return (string) null;
+      }
+      set
+      {
+        if (index < 0)
+          return;
+        this.List[index] = (object) value;
+      }
+    }
+
+    protected override void OnValidate(object value)
+    {
+    }
+
+    /// <summary>
+    /// Contains gives only 0 or 1, so when insertBefore is present this overwrites slot 0 with
+    /// alias rather than inserting before it. When insertBefore is absent, nothing happens.
+    /// </summary>
+    public void Add(string alias, string insertBefore)
+    {
+      if (insertBefore != (string) null)
+      {
+        int num = this.List.Contains((object) insertBefore) ? 1 : 0;
+        if (num < 1)
+          return;
+        this.List[num - 1] = (object) alias;
+      }
+      else
+        this.List.Add((object) alias);
+    }
+
+    public void Add(string alias)
+    {
+      this.List.Add((object) alias);
+    }
+
+    public void Remove(string alias)
+    {
+      this.List.Remove((object) alias);
+    }
+
+    public void Remove(int index)
+    {
+      if (index < 0)
+        return;
+      this.List.RemoveAt(index);
+    }
+
+    public void Insert(int index, string alias)
+    {
+      if (index < 0)
+        return;
+      this.List.Insert(index, (object) alias);
+    }
+
+    public override int IndexOf(string alias)
+    {
+      return this.List.IndexOf((object) alias);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool Contains(string alias)
+    {
+      return this.List.Contains((object) alias);
+    }
+
+    public void CopyTo(string[] array, int index)
+    {
+      this.List.CopyTo((Array) array, index);
+    }
+
+    /// <summary>
+    /// Replaces the first occurrence in place; does nothing when oldAlias is absent.
+    /// </summary>
+    public void Replace(string newAlias, string oldAlias)
+    {
+      int num = this.List.IndexOf((object) oldAlias);
+      if (num < 0)
+        return;
+      this.List[num] = (object) newAlias;
+    }
+  }
+}

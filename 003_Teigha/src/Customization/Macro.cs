@@ -1,0 +1,410 @@
+using System;
+using System.Collections;
+using System.Collections.Specialized;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+
+namespace Teigha.Customization
+{
+  /// <summary>
+  /// Untyped list of macro groups. Negative indexes are ignored or return null instead of throwing.
+  /// </summary>
+  public class MacroGroupCollection : MenuGroupItemsCollection
+  {
+    internal MacroGroupCollection()
+    {
+    }
+
+    public MacroGroup this[int index]
+    {
+      get
+      {
+        if (index >= 0)
+          return (MacroGroup) this.List[index];
+        return (MacroGroup) null;
+      }
+      set
+      {
+        if (index < 0)
+          return;
+        this.List[index] = (object) value;
+      }
+    }
+
+    public void Add(MacroGroup macroGroup)
+    {
+      this.List.Add((object) macroGroup);
+    }
+
+    public void Remove(int index)
+    {
+      if (index < 0)
+        return;
+      this.List.RemoveAt(index);
+    }
+
+    public void Insert(int index, MacroGroup value)
+    {
+      if (index < 0)
+        return;
+      this.List.Insert(index, (object) value);
+    }
+
+    public int IndexOf(MacroGroup value)
+    {
+      return this.List.IndexOf((object) value);
+    }
+
+    /// <summary>
+    /// Compares a string with the stored MacroGroup objects, so it is true only if a string was
+    /// stored.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool Contains(string name)
+    {
+      return this.List.Contains((object) name);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool Contains(MacroGroup value)
+    {
+      return this.List.Contains((object) value);
+    }
+
+    public void CopyTo(MacroGroup[] array, int index)
+    {
+      if (index < 0)
+        return;
+      this.List.CopyTo((Array) array, index);
+    }
+  }
+
+  /// <summary>
+  /// When created with a menu group, each change also notifies that group; the parameterless form
+  /// only changes the list.
+  /// </summary>
+  public class DoubleClickCollection : MenuGroupItemsCollection
+  {
+    internal MenuGroup m_MenuGroup;
+
+    internal DoubleClickCollection(MenuGroup menugroup)
+    {
+      this.m_MenuGroup = menugroup;
+    }
+
+    internal DoubleClickCollection()
+    {
+    }
+
+    /// <summary>
+    /// Adds the action without notifying the menu group, for filling the collection during load.
+    /// </summary>
+    internal void AddInternal(DoubleClickAction doubleclickAction)
+    {
+      this.List.Add((object) doubleclickAction);
+    }
+
+    public DoubleClickAction this[int index]
+    {
+      get
+      {
+        if (index >= 0)
+          return (DoubleClickAction) this.List[index];
+        return (DoubleClickAction) null;
+      }
+      set
+      {
+        if (index < 0)
+          return;
+        this.List[index] = (object) value;
+      }
+    }
+
+    public void Add(DoubleClickAction doubleclickAction)
+    {
+      this.List.Add((object) doubleclickAction);
+      MenuGroup menuGroup = this.m_MenuGroup;
+      if (menuGroup == null)
+        return;
+      menuGroup.OnDoubleClickActionAdded(doubleclickAction);
+    }
+
+    public void Remove(DoubleClickAction element)
+    {
+      this.List.Remove((object) element);
+      MenuGroup menuGroup = this.m_MenuGroup;
+      if (menuGroup == null)
+        return;
+      menuGroup.OnDoubleClickActionRemoved(element);
+    }
+
+    /// <summary>
+    /// Unlike Remove(element), this marks the group modified without sending the removal
+    /// notification.
+    /// </summary>
+    public void Remove(int index)
+    {
+      if (index < 0)
+        return;
+      this.List.RemoveAt(index);
+      MenuGroup menuGroup = this.m_MenuGroup;
+      if (menuGroup == null)
+        return;
+      menuGroup.SetIsModified();
+    }
+
+    public void Insert(int index, DoubleClickAction value)
+    {
+      if (index < 0)
+        return;
+      this.List.Insert(index, (object) value);
+      MenuGroup menuGroup = this.m_MenuGroup;
+      if (menuGroup == null)
+        return;
+      menuGroup.OnDoubleClickActionAdded(value);
+    }
+
+    public int IndexOf(DoubleClickAction value)
+    {
+      return this.List.IndexOf((object) value);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool Contains(DoubleClickAction value)
+    {
+      return this.List.Contains((object) value);
+    }
+
+    /// <summary>
+    /// Copies into array, then inserts each array element back into this collection at index
+    /// onward, so the collection grows by array.Length. For example, with 2 items, index 0 and an
+    /// array of length 2, the count becomes 4. Returns early when index is past the end.
+    /// </summary>
+    public void CopyTo(DoubleClickAction[] array, int index)
+    {
+      if (array == null || index < 0 || index >= this.List.Count)
+        return;
+      this.List.CopyTo((Array) array, index);
+      int index1 = 0;
+      if (0 >= array.Length)
+        return;
+      do
+      {
+        this.Insert(index1 + index, (DoubleClickAction) array.GetValue(index1));
+        ++index1;
+      }
+      while (index1 < array.Length);
+    }
+
+    public DoubleClickAction Clone(DoubleClickAction sourceDoubleClickAction, DoubleClickAction insertBefore)
+    {
+      return (DoubleClickAction) null;
+    }
+
+    public override CustomizationElement Clone(CustomizationElement source, CustomizationElement insertBefore, ref ContainerCloneAction action)
+    {
+      return (CustomizationElement) null;
+    }
+
+    protected virtual void PostProcessCollection(MenuGroup owner)
+    {
+    }
+  }
+
+  /// <summary>
+  /// Every member returns a default value: Count is 0, lookups return null, and enumeration returns
+  /// null, so a foreach over it throws.
+  /// </summary>
+  public class MacroCollection : ICollection, IEnumerable
+  {
+    public MacroCollection()
+    {
+    }
+
+    public Macro this[int index]
+    {
+      get
+      {
+        return (Macro) null;
+      }
+    }
+
+    public virtual int Count
+    {
+      get
+      {
+        return 0;
+      }
+    }
+
+    public virtual bool IsSynchronized
+    {
+      [return: MarshalAs(UnmanagedType.U1)] get
+      {
+        return false;
+      }
+    }
+
+    public virtual object SyncRoot
+    {
+      get
+      {
+        return (object) null;
+      }
+    }
+
+    public int Add(Macro macro)
+    {
+      return 0;
+    }
+
+    public void Remove(int index)
+    {
+    }
+
+    public int IndexOf(Macro value)
+    {
+      return 0;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool Contains(Macro value)
+    {
+      return false;
+    }
+
+    public virtual void CopyTo(Array array, int index)
+    {
+    }
+
+    public virtual IEnumerator GetEnumerator()
+    {
+      return (IEnumerator) null;
+    }
+  }
+
+  [XmlType]
+  public class Macro : VersionableElement, IImageContainer
+  {
+    internal MacroType m_MacType;
+    internal ToolTip m_ToolTip;
+    internal unsafe CFxUIItemDefinition* m_pImpl;
+
+    /// <summary>
+    /// Shares macIn's native pointer; the two macros then refer to the same native definition.
+    /// </summary>
+    public unsafe Macro(Macro macIn, MenuMacro parent) : base((Teigha.Customization.ElementBase) parent)
+    {
+      this.m_pImpl = macIn.m_pImpl;
+      this.m_ToolTip = new ToolTip(this);
+    }
+
+    internal unsafe Macro(CFxUIItemDefinition* pUIItemDef, MenuMacro parent) : base((Teigha.Customization.ElementBase) parent)
+    {
+      this.m_pImpl = pUIItemDef;
+      this.m_ToolTip = new ToolTip(this);
+    }
+
+    public StringCollection Tags
+    {
+      get
+      {
+        return (StringCollection) null;
+      }
+      set
+      {
+      }
+    }
+
+    public ToolTip ToolTip
+    {
+      get
+      {
+        return this.m_ToolTip;
+      }
+      set
+      {
+        this.m_ToolTip = value;
+      }
+    }
+
+    public Bitmap SmallImageBitmap
+    {
+      get
+      {
+        return (Bitmap) null;
+      }
+    }
+
+    public Bitmap LargeImageBitmap
+    {
+      get
+      {
+        return (Bitmap) null;
+      }
+    }
+
+    public MacroType type
+    {
+      get
+      {
+        return this.m_MacType;
+      }
+      set
+      {
+        this.m_MacType = value;
+      }
+    }
+
+    public MenuMacro Parent
+    {
+      get
+      {
+        return (MenuMacro) base.Parent;
+      }
+      set
+      {
+        base.Parent = (Teigha.Customization.ElementBase) value;
+      }
+    }
+
+    private void SetImageHelper(string value, string oldValue, [MarshalAs(UnmanagedType.U1)] bool ssmall)
+    {
+    }
+
+    private Bitmap GetImageBitmapHelper([MarshalAs(UnmanagedType.U1)] bool ssmall)
+    {
+      return (Bitmap) null;
+    }
+
+    private void FireImageUpdated(string oldImage, string newImage)
+    {
+    }
+
+    public void prepForUpdate()
+    {
+    }
+
+    protected override void PostProcess(Teigha.Customization.ElementBase mmac)
+    {
+    }
+
+    public void addCommandProperty(IPropertyBag bag, [MarshalAs(UnmanagedType.U1)] bool isShortcut, [MarshalAs(UnmanagedType.U1)] bool isDownKey)
+    {
+    }
+
+    public void addToolTipProperty(IPropertyBag bag)
+    {
+    }
+
+    public void addProperties(IPropertyBag bag, [MarshalAs(UnmanagedType.U1)] bool includeImages, [MarshalAs(UnmanagedType.U1)] bool includeName)
+    {
+    }
+
+    public void Kill()
+    {
+    }
+  }
+}

@@ -1,0 +1,67 @@
+using System.Xml.Serialization;
+
+namespace Teigha.Customization
+{
+  [XmlType]
+  public class MenuAccelerator : CustomizationReference, IShortcutKeyCombo
+  {
+    internal unsafe CFxUIAccelerator* m_pImpl;
+
+    /// <summary>
+    /// The index argument is ignored; this behaves the same as the two-argument form. The native
+    /// accelerator pointer is shared with the source.
+    /// </summary>
+    public unsafe MenuAccelerator(MenuAccelerator sourceAccelerator, MenuGroup parent, int index) : base((Teigha.Customization.ElementBase) parent)
+    {
+      MenuMacro menuMacroReference = sourceAccelerator.m_MenuMacroReference;
+      if (menuMacroReference != null)
+        this.m_MenuMacroReference = menuMacroReference;
+      this.m_pImpl = sourceAccelerator.m_pImpl;
+    }
+
+    public unsafe MenuAccelerator(MenuAccelerator sourceAccelerator, MenuGroup parent) : base((Teigha.Customization.ElementBase) parent)
+    {
+      MenuMacro menuMacroReference = sourceAccelerator.m_MenuMacroReference;
+      if (menuMacroReference != null)
+        this.m_MenuMacroReference = menuMacroReference;
+      this.m_pImpl = sourceAccelerator.m_pImpl;
+    }
+
+    public MenuGroup Parent
+    {
+      get
+      {
+        return (MenuGroup) base.Parent;
+      }
+      set
+      {
+        base.Parent = (Teigha.Customization.ElementBase) value;
+      }
+    }
+
+    /// <summary>
+    /// Overridden with an empty body, so accelerators never propagate a modified flag to their
+    /// parents.
+    /// </summary>
+    public override void SetIsModified()
+    {
+    }
+
+    public override void Replace(CustomizationElement element)
+    {
+    }
+
+    protected override string GetUIDPrefix()
+    {
+      return (string) null;
+    }
+
+    protected override void PostProcess(Teigha.Customization.ElementBase mr)
+    {
+    }
+
+    public override void FillPropertyBag(IPropertyBag bag)
+    {
+    }
+  }
+}

@@ -1,0 +1,114 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+
+namespace Teigha.Customization
+{
+  [XmlType]
+  public class MenuGroup : ElementBase
+  {
+    internal PopMenuCollection m_PopMenus;
+    internal PopMenu m_Menu;
+    internal ToolbarCollection m_Toolbars;
+    internal RibbonRoot m_RibbonRoot;
+    internal MacroGroupCollection m_MacroGroups;
+    internal DoubleClickCollection m_DoubleClicks;
+    internal AcceleratorCollection m_Accelerators;
+    internal unsafe CFxUIGroup* m_pImpl;
+    internal bool m_AnyModified;
+
+    internal unsafe CFxUIGroup* getImpl()
+    {
+      return this.m_pImpl;
+    }
+
+    public MacroGroupCollection MacroGroups
+    {
+      get
+      {
+        return this.m_MacroGroups;
+      }
+    }
+
+    public string Name
+    {
+      set
+      {
+      }
+    }
+
+    public DoubleClickCollection DoubleClickActions
+    {
+      get
+      {
+        return this.m_DoubleClicks;
+      }
+    }
+
+    public AcceleratorCollection Accelerators
+    {
+      get
+      {
+        return this.m_Accelerators;
+      }
+    }
+
+    public PopMenuCollection PopMenus
+    {
+      get
+      {
+        return this.m_PopMenus;
+      }
+    }
+
+    public ToolbarCollection Toolbars
+    {
+      get
+      {
+        return this.m_Toolbars;
+      }
+    }
+
+    public RibbonRoot RibbonRoot
+    {
+      get
+      {
+        return this.m_RibbonRoot;
+      }
+    }
+
+    /// <summary>
+    /// Only macro groups, double-click actions and accelerators are counted; menus, toolbars and
+    /// the ribbon do not affect the result. The getter also caches the result in m_AnyModified.
+    /// </summary>
+    public bool AnyModified
+    {
+      [return: MarshalAs(UnmanagedType.U1)] get
+      {
+        bool flag = this.m_MacroGroups.m_IsModified || this.m_DoubleClicks.m_IsModified || this.m_Accelerators.m_IsModified;
+        this.m_AnyModified = flag;
+        return flag;
+      }
+    }
+
+    /// <summary>
+    /// Returns null when no group holds the id, and also when the first group holding it has a
+    /// collected target. Later groups are not searched after the first match.
+    /// </summary>
+    internal MenuMacro FindMacro(string id)
+    {
+      foreach (MacroGroup macroGroup in this.m_MacroGroups)
+      {
+        if (macroGroup.m_MacroDictionary.ContainsKey(id))
+        {
+          WeakReference weakReference = macroGroup.m_MacroDictionary[id];
+          if (weakReference.IsAlive)
+            return (MenuMacro) weakReference.Target;
+          return (MenuMacro) null;
+        }
+      }
+      return (MenuMacro) null;
+    }
+  }
+}

@@ -1,0 +1,126 @@
+#region Imports
+
+using System;
+using System.Collections.ObjectModel;
+using System.Collections.Generic;
+using System.Xml.XPath;
+using System.Windows;
+
+#endregion
+
+namespace Teigha.Customization
+{
+  /// <summary>
+  /// Root of the ribbon tree, holding the tab and panel collections and receiving their change
+  /// notifications.
+  /// </summary>
+  public class RibbonRoot : CustomizationElement
+  {
+    internal unsafe CFxUIGroup* m_pUIGroupImpl;
+
+    protected MenuGroup MenuGroup
+    {
+      get
+      {
+        // Resolved on each read from the customization section, never stored here.
+        return CustomizationSection.MenuGroup;
+      }
+    }
+
+    internal RibbonTabSourceCollection m_RibbonTabSources;
+    public RibbonTabSourceCollection RibbonTabSources
+    {
+      get
+      {
+        return m_RibbonTabSources;
+      }
+    }
+
+    internal RibbonPanelSourceCollection m_RibbonPanelSources;
+
+    public RibbonPanelSourceCollection RibbonPanelSources
+    {
+      get
+      {
+        return m_RibbonPanelSources;
+      }
+    }
+
+    public RibbonTabSelectorCollection RibbonTabSelectors
+    {
+      get { return null; }
+    }
+
+
+    public RibbonPanelSource FindPanel(string id)
+    {
+      return null;
+    }
+
+    public RibbonPanelSource FindPanelWithAlias(string ribbonPanelAlias)
+    {
+      return null;
+    }
+
+
+    public RibbonItem FindButton(string id)
+    {
+      return null;
+    }
+
+    public RibbonTabSource FindTab(string id)
+    {
+      return null;
+    }
+    public RibbonTabSource FindTabWithAlias(string ribbonTabAlias)
+    {
+      return null;
+    }
+
+    public void RemovePanel(RibbonPanelSource panelSource)
+    {
+    }
+
+    public static RibbonPanelSource FindPanelSource(Collection<CustomizationSection> cuiFiles, string sMenuGroupName, string sId)
+    {
+      return null;
+    }
+
+    //override virtual
+    public override void SetIsModified()
+    {
+    }
+
+
+    protected override void PostProcess(ElementBase parent)
+    {
+    }
+
+    /// <summary>
+    /// Looks up a panel by its native GUID string; the dictionary holds weak references, so a
+    /// collected panel yields null.
+    /// </summary>
+    internal unsafe RibbonPanelSource FindRibbonPanel(CFxString* sGUID)
+    {
+      WeakReference o = null;
+      if (m_RibbonPanelDictionary != null)
+      {
+        string guidString = new string(CFxString.AsCharPtr(sGUID));
+        if (m_RibbonPanelDictionary.ContainsKey(guidString) == true)
+        {
+          o = null;
+          m_RibbonPanelDictionary.TryGetValue(guidString, out o);
+          // The value is not null-checked, so a key mapped to null would throw here.
+          if (o.IsAlive == true)
+          {
+            return (RibbonPanelSource)o.Target;
+          }
+        }
+        return null;
+      }
+      return null;
+    }
+
+    internal Dictionary<string, WeakReference> m_RibbonPanelDictionary;
+  }
+}

@@ -1,0 +1,16 @@
+namespace Teigha.Windows
+{
+  public class RibbonPanelSource
+  {
+    internal unsafe CFxUIRibbonPanel* m_Pannel;
+    internal RibbonItemCollection m_Items;
+
+    /// <summary>
+    /// Keeps the native panel pointer without taking ownership; m_Items stays null until set.
+    /// </summary>
+    internal unsafe RibbonPanelSource(CFxUIRibbonPanel* pImpl)
+    {
+      m_Pannel = pImpl;
+    }
+  }
+}
