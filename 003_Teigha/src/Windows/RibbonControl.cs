@@ -17,6 +17,21 @@ namespace Teigha.Windows
       *(sbyte*)Module1.GetRibbonStateFlag() = 0;
     }
 
+    /// <summary>
+    /// The tab of this ribbon with the given title, else null (also while it has no tabs).
+    /// </summary>
+    public RibbonTab FindTab(string title)
+    {
+      if (m_Tabs == null)
+        return null;
+      foreach (RibbonTab tab in m_Tabs)
+      {
+        if (tab.Title == title)
+          return tab;
+      }
+      return null;
+    }
+
     private void DisposeManaged()
     {
     }
