@@ -1,0 +1,44 @@
+namespace RALRETOR {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class CFxPreferencesPlotSettings : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  private object locker = new object();
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public CFxPreferencesPlotSettings(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(CFxPreferencesPlotSettings obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~CFxPreferencesPlotSettings() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    if(swigCPtr.Handle != IntPtr.Zero) {
+      if (swigCMemOwn) {
+        lock(locker) {
+          if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+            swigCMemOwn = false;
+            RALVENORGlobalsPINVOKE.delete_CFxPreferencesPlotSettings(swigCPtr);
+          }
+        }
+        swigCMemOwn = false;
+      }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+    }
+    global::System.GC.SuppressFinalize(this);
+  }
+
+}
+
+}
