@@ -24,6 +24,9 @@ template <class T> void drop(void *p) { if (untrack(p)) delete (T *)p; }
 #define SELF(T, ptr, ...) T *self = (T *)(ptr); \
   if (!self) { SWIG_CSharpSetPendingException(SWIG_CSharpNullReferenceException, "Attempt to use a null " #T); return __VA_ARGS__; }
 
+// The program's own string class.
+struct CFxString { std::u16string text; };
+
 // Text conversion; returned strings are malloc'd copies, which the marshaller frees.
 std::string to8(const char16_t *s);
 inline std::string to8(const char *s) { return s ? s : ""; }
