@@ -569,7 +569,7 @@ EXPORT int CFxAPI_fdt_norm_dxfcode(void *p, int code) {
   EXPORT T fdt_resbuf##V##_##F##_get(resbuf<C> *rb) { SELF(fdt_resbuf##V, rb, 0) return rb->M; }
 #define RESBUF(V, C) \
   EXPORT resbuf<C> *new_fdt_resbuf##V() { return make(new resbuf<C>()); } \
-  EXPORT void delete_fdt_resbuf##V(resbuf<C> *rb) { if (untrack(rb)) freeNode(rb); } \
+  EXPORT void delete_fdt_resbuf##V(resbuf<C> *rb) { untrack(rb); freeNode(rb); } \
   EXPORT void fdt_resbuf##V##_rbnext_set(resbuf<C> *rb, resbuf<C> *next) { SELF(fdt_resbuf##V, rb, ) rb->rbnext = next; } \
   EXPORT resbuf<C> *fdt_resbuf##V##_rbnext_get(resbuf<C> *rb) { SELF(fdt_resbuf##V, rb, nullptr) return rb->rbnext; } \
   FIELD(V, C, short, restype, , restype) \

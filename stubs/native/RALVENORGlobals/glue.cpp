@@ -1,5 +1,6 @@
 // Stand-in for the program's native API library: exception callbacks, object tracking, text.
 #include "glue.h"
+#include <cstdio>
 #include <cstdlib>
 #include <cstring>
 #include <mutex>
@@ -37,11 +38,11 @@ void track(void *p) {
   live.insert(p);
 }
 
-bool untrack(void *p) {
+void untrack(void *p) {
   std::lock_guard<std::mutex> guard(liveLock);
-  if (live.erase(p)) return true;
-  SWIG_CSharpSetPendingException(SWIG_CSharpApplicationException, "Native object released twice");
-  return false;
+  if (live.erase(p)) return;
+  fprintf(stderr, "native object %p released twice\n", p);
+  abort();
 }
 
 // Stand-in hook: how many tracked native objects are live.

@@ -13,11 +13,11 @@ void SWIG_CSharpSetPendingException(SWIG_CSharpExceptionCodes code, const char *
 void SWIG_CSharpSetPendingExceptionArgument(SWIG_CSharpExceptionArgumentCodes code, const char *msg, const char *param_name);
 
 // The objects handed to the managed side are tracked, so that each is released once: releasing one
-// that is not live parks an ApplicationException.
+// that is not live aborts, as a double free would.
 void track(void *p);
-bool untrack(void *p);
+void untrack(void *p);
 template <class T> T *make(T *p) { track(p); return p; }
-template <class T> void drop(void *p) { if (untrack(p)) delete (T *)p; }
+template <class T> void drop(void *p) { untrack(p); delete (T *)p; }
 
 // The object a wrapper call runs on; a null one (a disposed or null wrapper) parks a
 // NullReferenceException and returns the rest of the arguments.
