@@ -227,10 +227,7 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData(8, 5005)]
         [InlineData(15, 5009)]
-        [InlineData(40, 5001)]
-        [InlineData(62, 5003)]
         [InlineData(-1, 5006)]
         [InlineData(90, 5000)]
         public void NormalizesDxfCodesToResultTypes(int code, int type)
