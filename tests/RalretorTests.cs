@@ -224,6 +224,8 @@ namespace Tests
             Assert.Equal("APP1", apps.rbnext.rbnext.rbnext.rstring);
             Assert.Equal("one", apps.rbnext.rbnext.rbnext.rbnext.rstring);
             Assert.Null(apps.rbnext.rbnext.rbnext.rbnext.rbnext);
+            Assert.Equal(RTNORM, api.fdt_entmodA(Chain(-1, name, 0, "ARC")));
+            Assert.Equal("one", api.fdt_entgetxA(ref name, Chain(1, "*")).rbnext.rbnext.rbnext.rbnext.rstring);
         }
 
         [Theory]
@@ -339,6 +341,8 @@ namespace Tests
         [Fact]
         public void NativeObjectsAreReleasedOnce()
         {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             int live = stub_live_objects();
             fdt_binaryW chunk = new fdt_binaryW();
             Assert.Equal(live + 1, stub_live_objects());

@@ -351,15 +351,20 @@ template <class C> static resbuf<C> *entget(void *p, const uint64_t *name, const
   return self->keep(chain<C>(out));
 }
 
-// Sets the groups of the entity that the chain's -1 group names to those of the chain.
+// Sets the groups of the entity that the chain's -1 group names to those of the chain; without a -3
+// group the entity keeps its extended data.
 template <class C> static int entmod(void *p, const resbuf<C> *rb) {
   SELF(CFxAPI, p, RTERROR)
   std::vector<Item> in = items(rb), data;
   Entity *e = nullptr;
+  bool xdata = false;
   for (const Item &it : in)
     if (it.code == -1 && !e) e = live(it.name);
-    else if (it.code != -1 && it.code != -3) data.push_back(it);
+    else if (it.code == -3) xdata = true;
+    else if (it.code != -1) data.push_back(it);
   if (!e) return RTERROR;
+  for (const Item &it : e->data)
+    if (!xdata && it.code >= 1000) data.push_back(it);
   e->data = data;
   return RTNORM;
 }
