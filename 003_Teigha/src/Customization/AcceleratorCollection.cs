@@ -117,23 +117,13 @@ namespace Teigha.Customization
     }
 
     /// <summary>
-    /// Same pattern as DoubleClickCollection.CopyTo: the array is copied out and then reinserted,
-    /// adding array.Length items.
+    /// Same pattern as DoubleClickCollection.CopyTo: the array is copied out.
     /// </summary>
     public void CopyTo(MenuAccelerator[] array, int index)
     {
       if (array == null || index < 0 || index >= this.List.Count)
         return;
       this.List.CopyTo((Array) array, index);
-      int index1 = 0;
-      if (0 >= array.Length)
-        return;
-      do
-      {
-        this.Insert(index1 + index, (MenuAccelerator) array.GetValue(index1));
-        ++index1;
-      }
-      while (index1 < array.Length);
     }
 
     public MenuAccelerator Clone(MenuAccelerator sourceMenuAccelerator, MenuAccelerator insertBefore)

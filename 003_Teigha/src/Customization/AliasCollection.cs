@@ -33,17 +33,16 @@ namespace Teigha.Customization
     }
 
     /// <summary>
-    /// Contains gives only 0 or 1, so when insertBefore is present this overwrites slot 0 with
-    /// alias rather than inserting before it. When insertBefore is absent, nothing happens.
+    /// Inserts alias before insertBefore. When insertBefore is absent, nothing happens.
     /// </summary>
     public void Add(string alias, string insertBefore)
     {
       if (insertBefore != (string) null)
       {
-        int num = this.List.Contains((object) insertBefore) ? 1 : 0;
-        if (num < 1)
+        int num = this.List.IndexOf((object) insertBefore);
+        if (num < 0)
           return;
-        this.List[num - 1] = (object) alias;
+        this.List.Insert(num, (object) alias);
       }
       else
         this.List.Add((object) alias);

@@ -180,10 +180,6 @@ namespace Teigha.Customization
       if ((array != null) && (index >= 0) && (index < this.List.Count))
       {
         this.List.CopyTo(array, index);
-        for (int i = 0; i < array.Length; i++)
-        {
-          this.Insert(i + index, (RibbonTabSource)array.GetValue(i));
-        }
       }
     }
 

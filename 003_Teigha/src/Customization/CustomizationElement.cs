@@ -14,6 +14,24 @@ namespace Teigha.Customization
     private string m_UIDPrefix;
     private string m_UserPrefix;
 
+    public CustomizationElement()
+    {
+    }
+
+    /// <summary>
+    /// A null parent is allowed: the element then has no parent and no section.
+    /// </summary>
+    public CustomizationElement(Teigha.Customization.ElementBase parent)
+    {
+      if (parent != null)
+        this.Parent = parent;
+    }
+
+    public CustomizationElement(Teigha.Customization.ElementBase parent, System.Version version)
+      : this(parent)
+    {
+    }
+
     public virtual string ElementID
     {
       get

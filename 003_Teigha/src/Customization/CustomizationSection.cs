@@ -303,9 +303,6 @@ namespace Teigha.Customization
     public CustomizationSection(string fileName)
     {
       m_CustomizationSection = this;  // Must first set m_CustomizationSection
-      // This constructor alone marks the section modified before loading, so IsModified reports
-      // true for it right from construction.
-      SetIsModified();
       m_MenuGroup = GetCustomizationGroup(fileName, false, null);
     }
 
@@ -1601,6 +1598,16 @@ namespace Teigha.Customization
   /// <threadsafety static="true" instance="false"/>
   public class RibbonControl : RibbonControlBase, IImageContainer
   {
+    /// <exclude/>
+    public RibbonControl()
+    {
+    }
+
+    /// <exclude/>
+    public RibbonControl(CustomizationElement parent) : base(parent)
+    {
+    }
+
     /// <summary>
     /// Gets or sets width
     /// </summary>
@@ -2105,18 +2112,7 @@ namespace Teigha.Customization
       // every index fails the last test.
       if(array == null || index < 0 || index >= List.Count)
         return;
-      // After the base copy, each array element from position zero onward is inserted back into
-      // this collection at i + index. Each insert raises the owner's insert notification. For
-      // example, with three items, index 1 and a three-slot array, the array is filled from slot 1
-      // and then every slot is inserted again.
       List.CopyTo(array, index);
-      for (int i = 0; i < array.Length; i++)
-      {
-        // Insert skips positions that are not below the current count. Each successful insert also
-        // raises that count, so which array elements get inserted depends on how many earlier ones
-        // were accepted.
-        Insert(i + index,(RibbonItem)array.GetValue(i));
-      }
     }
 
     /// <summary>
@@ -2313,6 +2309,11 @@ namespace Teigha.Customization
   {
     /// <exclude/>
     public AbstractRibbonSubPanel(RibbonItem ribbonItem) : base(ribbonItem)
+    {
+    }
+
+    /// <exclude/>
+    protected AbstractRibbonSubPanel() : base(null)
     {
     }
 

@@ -58,13 +58,17 @@ namespace Teigha.Customization
     }
 
     /// <summary>
-    /// Compares a string with the stored MacroGroup objects, so it is true only if a string was
-    /// stored.
+    /// True when a stored macro group has this name.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     public bool Contains(string name)
     {
-      return this.List.Contains((object) name);
+      foreach (MacroGroup macroGroup in this.List)
+      {
+        if (macroGroup.Name == name)
+          return true;
+      }
+      return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -178,24 +182,13 @@ namespace Teigha.Customization
     }
 
     /// <summary>
-    /// Copies into array, then inserts each array element back into this collection at index
-    /// onward, so the collection grows by array.Length. For example, with 2 items, index 0 and an
-    /// array of length 2, the count becomes 4. Returns early when index is past the end.
+    /// Copies into array. Returns early when index is past the end.
     /// </summary>
     public void CopyTo(DoubleClickAction[] array, int index)
     {
       if (array == null || index < 0 || index >= this.List.Count)
         return;
       this.List.CopyTo((Array) array, index);
-      int index1 = 0;
-      if (0 >= array.Length)
-        return;
-      do
-      {
-        this.Insert(index1 + index, (DoubleClickAction) array.GetValue(index1));
-        ++index1;
-      }
-      while (index1 < array.Length);
     }
 
     public DoubleClickAction Clone(DoubleClickAction sourceDoubleClickAction, DoubleClickAction insertBefore)
@@ -305,6 +298,36 @@ namespace Teigha.Customization
     {
       this.m_pImpl = pUIItemDef;
       this.m_ToolTip = new ToolTip(this);
+    }
+
+    /// <summary>
+    /// Kept in the native definition, so macros that share it see the same name.
+    /// </summary>
+    public unsafe string Name
+    {
+      get
+      {
+        return CFxUIObject.Of((void*) this.m_pImpl)["Name"];
+      }
+      set
+      {
+        CFxUIObject.Of((void*) this.m_pImpl)["Name"] = value;
+      }
+    }
+
+    /// <summary>
+    /// Kept in the native definition, like Name.
+    /// </summary>
+    public unsafe string HelpString
+    {
+      get
+      {
+        return CFxUIObject.Of((void*) this.m_pImpl)["HelpString"];
+      }
+      set
+      {
+        CFxUIObject.Of((void*) this.m_pImpl)["HelpString"] = value;
+      }
     }
 
     public StringCollection Tags

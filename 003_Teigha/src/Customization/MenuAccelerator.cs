@@ -27,6 +27,15 @@ namespace Teigha.Customization
       this.m_pImpl = sourceAccelerator.m_pImpl;
     }
 
+    /// <summary>
+    /// Wraps a native accelerator read from a customization file; menuMacro is the macro it runs.
+    /// </summary>
+    internal unsafe MenuAccelerator(CFxUIAccelerator* pImpl, MenuGroup parent, MenuMacro menuMacro) : base((Teigha.Customization.ElementBase) parent)
+    {
+      this.m_MenuMacroReference = menuMacro;
+      this.m_pImpl = pImpl;
+    }
+
     public MenuGroup Parent
     {
       get

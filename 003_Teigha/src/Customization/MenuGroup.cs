@@ -18,6 +18,27 @@ namespace Teigha.Customization
     internal unsafe CFxUIGroup* m_pImpl;
     internal bool m_AnyModified;
 
+    public MenuGroup()
+      : this((CustomizationSection) null)
+    {
+    }
+
+    /// <summary>
+    /// Creates the collections and the ribbon root. The section comes first, so that the root and
+    /// every element made under it share it.
+    /// </summary>
+    internal MenuGroup(CustomizationSection section)
+    {
+      this.m_Parent = (Teigha.Customization.ElementBase) section;
+      this.SetCustomizationSection(section);
+      this.m_PopMenus = new PopMenuCollection(this);
+      this.m_Toolbars = new ToolbarCollection(this);
+      this.m_MacroGroups = new MacroGroupCollection();
+      this.m_DoubleClicks = new DoubleClickCollection(this);
+      this.m_Accelerators = new AcceleratorCollection(this);
+      this.m_RibbonRoot = new RibbonRoot(this);
+    }
+
     internal unsafe CFxUIGroup* getImpl()
     {
       return this.m_pImpl;
@@ -109,6 +130,94 @@ namespace Teigha.Customization
         }
       }
       return (MenuMacro) null;
+    }
+
+    internal void OnMenuMacroAdded(MenuMacro menuMacro)
+    {
+      this.OnMenuMacrosChanged();
+    }
+
+    internal void OnMenuMacroRemoved(MenuMacro menuMacro)
+    {
+      this.OnMenuMacrosChanged();
+    }
+
+    /// <summary>
+    /// Re-indexes the macros of every macro group that keeps an index, and marks the macro groups
+    /// and this group modified.
+    /// </summary>
+    private void OnMenuMacrosChanged()
+    {
+      foreach (MacroGroup macroGroup in this.m_MacroGroups)
+      {
+        if (macroGroup.m_MacroDictionary == null)
+          continue;
+        macroGroup.m_MacroDictionary.Clear();
+        foreach (MenuMacro menuMacro in macroGroup.m_MenuMacros)
+        {
+          if (menuMacro.ElementID != null)
+            macroGroup.m_MacroDictionary[menuMacro.ElementID] = new WeakReference((object) menuMacro);
+        }
+      }
+      this.m_MacroGroups.m_IsModified = true;
+      this.SetIsModified();
+    }
+
+    internal void OnAcceleratorAdded(MenuAccelerator accelerator)
+    {
+      this.m_Accelerators.m_IsModified = true;
+      this.SetIsModified();
+    }
+
+    internal void OnAcceleratorRemoved(MenuAccelerator accelerator)
+    {
+      this.m_Accelerators.m_IsModified = true;
+      this.SetIsModified();
+    }
+
+    internal void OnDoubleClickActionAdded(DoubleClickAction doubleClickAction)
+    {
+      this.SetIsModified();
+    }
+
+    internal void OnDoubleClickActionRemoved(DoubleClickAction doubleClickAction)
+    {
+      this.SetIsModified();
+    }
+
+    internal void OnToolbarItemAdded(Toolbar toolbar)
+    {
+      this.SetIsModified();
+    }
+
+    internal void OnToolbarItemRemoved(Toolbar toolbar)
+    {
+      this.SetIsModified();
+    }
+
+    internal void OnToolbarItemInsert(int index, Toolbar toolbar)
+    {
+      this.SetIsModified();
+    }
+
+    internal void OnPopMenuAdded(PopMenu popMenu)
+    {
+      this.SetIsModified();
+    }
+
+    internal void OnPopMenuRemoved(PopMenu popMenu)
+    {
+      this.SetIsModified();
+    }
+
+    internal void OnPopMenuRemoved(int index)
+    {
+      this.SetIsModified();
+    }
+
+    internal void OnPopMenuInsert(int index, PopMenu popMenu)
+    {
+      this.SetIsModified();
     }
   }
 }

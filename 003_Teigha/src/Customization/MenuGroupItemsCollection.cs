@@ -97,12 +97,18 @@ namespace Teigha.Customization
     }
 
     /// <summary>
-    /// Compares the id string with the stored elements, so it finds only string entries, unlike
-    /// CustomizationCollection.IndexOf, which matches by ElementID.
+    /// Linear scan by ElementID, like CustomizationCollection.IndexOf; returns -1 when nothing
+    /// matches.
     /// </summary>
     public virtual int IndexOf(string elementId)
     {
-      return this.List.IndexOf((object) elementId);
+      for (int index = 0; index < this.Count; ++index)
+      {
+        CustomizationElement element = this.List[index] as CustomizationElement;
+        if (element != null && element.ElementID == elementId)
+          return index;
+      }
+      return -1;
     }
   }
 }

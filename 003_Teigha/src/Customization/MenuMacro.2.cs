@@ -115,11 +115,11 @@ namespace Teigha.Customization
     }
 
     /// <summary>
-    /// Searches for the id string itself in the list of macros.
+    /// Searches the macros by ElementID.
     /// </summary>
     public override int IndexOf(string macroID)
     {
-      return List.IndexOf(macroID);
+      return base.IndexOf(macroID);
     }
 
     public int IndexOf(MenuMacro item)
@@ -141,10 +141,6 @@ namespace Teigha.Customization
       if ((array != null) && (index >= 0) && (index < this.List.Count))
       {
         this.List.CopyTo(array, index);
-        for (int i = 0; i < array.Length; i++)
-        {
-          this.Insert(i + index, (MenuMacro)array.GetValue(i));
-        }
       }
     }
     #endregion

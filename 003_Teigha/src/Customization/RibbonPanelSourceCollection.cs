@@ -170,15 +170,9 @@ namespace Teigha.Customization
 
     public override void CopyTo(RibbonPanelSource[] array, int index)
     {
-      // Copies into the array, then re-inserts each element from the start index, which notifies
-      // the root for every element.
       if (array != null && index >= 0 && index < List.Count)
       {
         List.CopyTo(array, index);
-        for (int i = 0; i < array.Length; i++)
-        {
-          Insert(i + index, (RibbonPanelSource)array.GetValue(i));
-        }
       }
     }
 

@@ -188,12 +188,6 @@ namespace Teigha.Customization
       if (array != null && index >= 0 && index < List.Count)
       {
         List.CopyTo(array, index);
-        // Each array element is then re-inserted from the start index, which also notifies the
-        // root; with 3 elements at index 1, they go in at 1, 2 and 3.
-        for (int i = 0; i < array.Length; i++)
-        {
-          Insert(i + index, (RibbonPanelSourceReference)array.GetValue(i));
-        }
       }
     }
 

@@ -18,6 +18,19 @@ namespace Teigha.Customization
   {
     internal unsafe CFxUIGroup* m_pUIGroupImpl;
 
+    public RibbonRoot()
+      : this(null)
+    {
+    }
+
+    internal RibbonRoot(MenuGroup menuGroup)
+      : base(menuGroup)
+    {
+      m_RibbonTabSources = new RibbonTabSourceCollection(this);
+      m_RibbonPanelSources = new RibbonPanelSourceCollection(this);
+      m_RibbonPanelDictionary = new Dictionary<string, WeakReference>();
+    }
+
     protected MenuGroup MenuGroup
     {
       get
@@ -122,5 +135,43 @@ namespace Teigha.Customization
     }
 
     internal Dictionary<string, WeakReference> m_RibbonPanelDictionary;
+
+    internal void OnRibbonTabAdded(RibbonTabSource tab) { OnRibbonChanged(); }
+    internal void OnRibbonTabRemoved(int index) { OnRibbonChanged(); }
+    internal void OnRibbonTabRemoved(RibbonTabSource tab) { OnRibbonChanged(); }
+    internal void OnRibbonTabInsert(int index, RibbonTabSource tab) { OnRibbonChanged(); }
+
+    internal void OnRibbonPanelAdded(RibbonPanelSource panel) { OnRibbonPanelsChanged(); }
+    internal void OnRibbonPanelRemoved(int index) { OnRibbonPanelsChanged(); }
+    internal void OnRibbonPanelRemoved(RibbonPanelSource panel) { OnRibbonPanelsChanged(); }
+    internal void OnRibbonPanelInsert(int index, RibbonPanelSource panel) { OnRibbonPanelsChanged(); }
+
+    internal void OnRibbonPanelRefrenceAdded(RibbonTabSource tab, RibbonPanelSourceReference reference) { OnRibbonChanged(); }
+    internal void OnRibbonPanelRefrenceRemoved(int index, RibbonTabSource tab) { OnRibbonChanged(); }
+    internal void OnRibbonPanelRefrenceRemoved(RibbonTabSource tab, RibbonPanelSourceReference reference) { OnRibbonChanged(); }
+    internal void OnRibbonPanelRefrenceInsert(int index, RibbonTabSource tab, RibbonPanelSourceReference reference) { OnRibbonChanged(); }
+
+    /// <summary>
+    /// Re-indexes the panels by id, for FindRibbonPanel, and marks the menu group modified.
+    /// </summary>
+    private void OnRibbonPanelsChanged()
+    {
+      m_RibbonPanelDictionary.Clear();
+      foreach (RibbonPanelSource panel in m_RibbonPanelSources)
+      {
+        if (panel.ElementID != null)
+          m_RibbonPanelDictionary[panel.ElementID] = new WeakReference(panel);
+      }
+      OnRibbonChanged();
+    }
+
+    /// <summary>
+    /// This root's own SetIsModified does nothing, so the change is reported to its menu group.
+    /// </summary>
+    private void OnRibbonChanged()
+    {
+      if (Parent != null)
+        Parent.SetIsModified();
+    }
   }
 }

@@ -30,6 +30,11 @@ namespace Teigha.Customization
     }
 
 
+    public unsafe RibbonRow(RibbonItem ribbonItem)
+      : this((CFxUIRibbonRow*)null, ribbonItem)
+    {
+    }
+
     internal RibbonItemCollection m_Coll;
     public RibbonItemCollection Items
     {

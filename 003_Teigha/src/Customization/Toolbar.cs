@@ -22,6 +22,7 @@ namespace Teigha.Customization
         /// constructors ToolbarItems is null.
         /// </summary>
         internal ToolbarItemCollection m_Coll;
+        internal string m_Name = string.Empty;
 
         internal unsafe CFxUIToolbarItem* getImpl()
         {
@@ -45,6 +46,15 @@ namespace Teigha.Customization
         {
             this.m_pImpl = ptoolbar;
             this.m_Coll = new ToolbarItemCollection(this);
+        }
+
+        /// <summary>
+        /// Never null unless set so: the toolbar collection indexes toolbars by it.
+        /// </summary>
+        public string Name
+        {
+            get { return m_Name; }
+            set { m_Name = value; }
         }
 
         public AliasCollection Aliases
@@ -90,6 +100,19 @@ namespace Teigha.Customization
         public override void Replace(CustomizationElement element) { }
 
         public override void FillPropertyBag(IPropertyBag bag) { }
+
+        // This toolbar's own SetIsModified does nothing, so changes to its items are reported
+        // to its menu group.
+        internal void OnToolbarButtonAdded(ToolbarItemBase item) { OnToolbarButtonsChanged(); }
+        internal void OnToolbarButtonRemoved(ToolbarItemBase item) { OnToolbarButtonsChanged(); }
+        internal void OnToolbarButtonRemoved(int index) { OnToolbarButtonsChanged(); }
+        internal void OnToolbarButtonInsert(int index, ToolbarItemBase item) { OnToolbarButtonsChanged(); }
+
+        private void OnToolbarButtonsChanged()
+        {
+            if (Parent != null)
+                Parent.SetIsModified();
+        }
     }
 
     // The Toolbar item collection object
