@@ -67,7 +67,7 @@ namespace Teigha.Customization
       return mg;
     }
 
-    private static unsafe MenuMacro FindMacro(MenuGroup mg, CFxUIObject data)
+    private static MenuMacro FindMacro(MenuGroup mg, CFxUIObject data)
     {
       string id = data["MacroID"];
       return id == null ? null : mg.FindMacro(id);
