@@ -259,13 +259,13 @@ namespace Tests
                 Assert.Equal(0xABCD, hatch.GetDefaultGradientColor());
             }
             using (var standards = Preferences((p, own) => new CFxPreferencesDwgStandards(p, own)))
-            using (var file = new CFxString("/std/Büro.dws"))
+            using (var file = new RALRETOR.CFxString("/std/Büro.dws"))
             {
                 standards.SetIsAutomaticallyFixedOn(true);
                 standards.SetIsShowIgnoredIssuesOn(false);
                 standards.SetPreferredDwsFile(file);
                 Assert.True(standards.GetIsAutomaticallyFixedOn() && !standards.GetIsShowIgnoredIssuesOn());
-                using (CFxString preferred = standards.GetPreferredDwsFile())
+                using (RALRETOR.CFxString preferred = standards.GetPreferredDwsFile())
                     Assert.Equal("/std/Büro.dws", preferred.ToString());
             }
             using (var inputs = Preferences((p, own) => new CFxPreferencesDynamicInputs(p, own)))
@@ -363,7 +363,7 @@ namespace Tests
         static void MakeGarbage()
         {
             new FDT_FLX_INFOA();
-            new CFxString("dropped");
+            new RALRETOR.CFxString("dropped");
         }
 
         [Fact]
@@ -371,7 +371,7 @@ namespace Tests
         {
             var history = new CFxPreferencesInputHistory(IntPtr.Zero, false);
             Assert.Throws<NullReferenceException>(() => history.GetEnabled());
-            var text = new CFxString("x");
+            var text = new RALRETOR.CFxString("x");
             text.Dispose();
             Assert.Throws<NullReferenceException>(() => text.ToString());
             api.Dispose();
