@@ -35,7 +35,7 @@ public class CFxUserIO {
   }
 }
 
-public class CFxDatabase : Teigha.Core.OdRxObject {
+public class CFxDatabase : Teigha.TD.OdDbDatabase {
   private HandleRef swigCPtr;
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -732,6 +732,117 @@ class RALVENORGlobalsPINVOKE {
 
   [DllImport("RALVENORGlobals", EntryPoint="fdt_resbufW_rlname_get")]
   public static extern IntPtr fdt_resbufW_rlname_get(HandleRef swigCPtr);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_SWIGUpcast")]
+  public static extern IntPtr CFxEditorReactor_SWIGUpcast(IntPtr cPtr);
+
+  [DllImport("RALVENORGlobals", EntryPoint="delete_CFxEditorReactor")]
+  public static extern void delete_CFxEditorReactor(HandleRef swigCPtr);
+
+  [DllImport("RALVENORGlobals", EntryPoint="new_CFxEditorReactor")]
+  public static extern IntPtr new_CFxEditorReactor();
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_desc")]
+  public static extern IntPtr CFxEditorReactor_desc();
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_isA")]
+  public static extern IntPtr CFxEditorReactor_isA(HandleRef swigCPtr);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_isASwigExplicitCFxEditorReactor")]
+  public static extern IntPtr CFxEditorReactor_isASwigExplicitCFxEditorReactor(HandleRef swigCPtr);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_queryX")]
+  public static extern IntPtr CFxEditorReactor_queryX(HandleRef swigCPtr, HandleRef protocolClass);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_queryXSwigExplicitCFxEditorReactor")]
+  public static extern IntPtr CFxEditorReactor_queryXSwigExplicitCFxEditorReactor(HandleRef swigCPtr, HandleRef protocolClass);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_mainFrameCreated")]
+  public static extern void CFxEditorReactor_mainFrameCreated(HandleRef swigCPtr, HandleRef pWidget);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_mainFrameCreatedSwigExplicitCFxEditorReactor")]
+  public static extern void CFxEditorReactor_mainFrameCreatedSwigExplicitCFxEditorReactor(HandleRef swigCPtr, HandleRef pWidget);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_mainFrameDestroyed")]
+  public static extern void CFxEditorReactor_mainFrameDestroyed(HandleRef swigCPtr, HandleRef pWidget);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_mainFrameDestroyedSwigExplicitCFxEditorReactor")]
+  public static extern void CFxEditorReactor_mainFrameDestroyedSwigExplicitCFxEditorReactor(HandleRef swigCPtr, HandleRef pWidget);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_appActivated")]
+  public static extern void CFxEditorReactor_appActivated(HandleRef swigCPtr);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_appActivatedSwigExplicitCFxEditorReactor")]
+  public static extern void CFxEditorReactor_appActivatedSwigExplicitCFxEditorReactor(HandleRef swigCPtr);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_appDeactivated")]
+  public static extern void CFxEditorReactor_appDeactivated(HandleRef swigCPtr);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_appDeactivatedSwigExplicitCFxEditorReactor")]
+  public static extern void CFxEditorReactor_appDeactivatedSwigExplicitCFxEditorReactor(HandleRef swigCPtr);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_windowStateChanged")]
+  public static extern void CFxEditorReactor_windowStateChanged(HandleRef swigCPtr, int type, int state);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_windowStateChangedSwigExplicitCFxEditorReactor")]
+  public static extern void CFxEditorReactor_windowStateChangedSwigExplicitCFxEditorReactor(HandleRef swigCPtr, int type, int state);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_selectionSetCreated")]
+  public static extern void CFxEditorReactor_selectionSetCreated(HandleRef swigCPtr, HandleRef pSS);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_selectionSetCreatedSwigExplicitCFxEditorReactor")]
+  public static extern void CFxEditorReactor_selectionSetCreatedSwigExplicitCFxEditorReactor(HandleRef swigCPtr, HandleRef pSS);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_selectionSetDestroyed")]
+  public static extern void CFxEditorReactor_selectionSetDestroyed(HandleRef swigCPtr, HandleRef pSS);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_selectionSetDestroyedSwigExplicitCFxEditorReactor")]
+  public static extern void CFxEditorReactor_selectionSetDestroyedSwigExplicitCFxEditorReactor(HandleRef swigCPtr, HandleRef pSS);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_beginSaveEx")]
+  public static extern void CFxEditorReactor_beginSaveEx(HandleRef swigCPtr, HandleRef pDb, HandleRef sFileName, int iFileType, int iFileVersion);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_beginSaveExSwigExplicitCFxEditorReactor")]
+  public static extern void CFxEditorReactor_beginSaveExSwigExplicitCFxEditorReactor(HandleRef swigCPtr, HandleRef pDb, HandleRef sFileName, int iFileType, int iFileVersion);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_cancelDwgOpen")]
+  public static extern void CFxEditorReactor_cancelDwgOpen(HandleRef swigCPtr, HandleRef sFileName);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_cancelDwgOpenSwigExplicitCFxEditorReactor")]
+  public static extern void CFxEditorReactor_cancelDwgOpenSwigExplicitCFxEditorReactor(HandleRef swigCPtr, HandleRef sFileName);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_closeAborted")]
+  public static extern void CFxEditorReactor_closeAborted(HandleRef swigCPtr, HandleRef pDb);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_closeAbortedSwigExplicitCFxEditorReactor")]
+  public static extern void CFxEditorReactor_closeAbortedSwigExplicitCFxEditorReactor(HandleRef swigCPtr, HandleRef pDb);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_beginModalState")]
+  public static extern void CFxEditorReactor_beginModalState(HandleRef swigCPtr);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_beginModalStateSwigExplicitCFxEditorReactor")]
+  public static extern void CFxEditorReactor_beginModalStateSwigExplicitCFxEditorReactor(HandleRef swigCPtr);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_endModalState")]
+  public static extern void CFxEditorReactor_endModalState(HandleRef swigCPtr);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_endModalStateSwigExplicitCFxEditorReactor")]
+  public static extern void CFxEditorReactor_endModalStateSwigExplicitCFxEditorReactor(HandleRef swigCPtr);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxEditorReactor_director_connect")]
+  public static extern void CFxEditorReactor_director_connect(HandleRef swigCPtr, CFxEditorReactor.SwigDelegateCFxEditorReactor_0 delegate0, CFxEditorReactor.SwigDelegateCFxEditorReactor_1 delegate1, CFxEditorReactor.SwigDelegateCFxEditorReactor_2 delegate2, CFxEditorReactor.SwigDelegateCFxEditorReactor_3 delegate3, CFxEditorReactor.SwigDelegateCFxEditorReactor_4 delegate4, CFxEditorReactor.SwigDelegateCFxEditorReactor_5 delegate5, CFxEditorReactor.SwigDelegateCFxEditorReactor_6 delegate6, CFxEditorReactor.SwigDelegateCFxEditorReactor_7 delegate7, CFxEditorReactor.SwigDelegateCFxEditorReactor_8 delegate8, CFxEditorReactor.SwigDelegateCFxEditorReactor_9 delegate9, CFxEditorReactor.SwigDelegateCFxEditorReactor_10 delegate10, CFxEditorReactor.SwigDelegateCFxEditorReactor_11 delegate11, CFxEditorReactor.SwigDelegateCFxEditorReactor_12 delegate12, CFxEditorReactor.SwigDelegateCFxEditorReactor_13 delegate13, CFxEditorReactor.SwigDelegateCFxEditorReactor_14 delegate14, CFxEditorReactor.SwigDelegateCFxEditorReactor_15 delegate15, CFxEditorReactor.SwigDelegateCFxEditorReactor_16 delegate16, CFxEditorReactor.SwigDelegateCFxEditorReactor_17 delegate17, CFxEditorReactor.SwigDelegateCFxEditorReactor_18 delegate18, CFxEditorReactor.SwigDelegateCFxEditorReactor_19 delegate19, CFxEditorReactor.SwigDelegateCFxEditorReactor_20 delegate20, CFxEditorReactor.SwigDelegateCFxEditorReactor_21 delegate21, CFxEditorReactor.SwigDelegateCFxEditorReactor_22 delegate22, CFxEditorReactor.SwigDelegateCFxEditorReactor_23 delegate23, CFxEditorReactor.SwigDelegateCFxEditorReactor_24 delegate24, CFxEditorReactor.SwigDelegateCFxEditorReactor_25 delegate25, CFxEditorReactor.SwigDelegateCFxEditorReactor_26 delegate26, CFxEditorReactor.SwigDelegateCFxEditorReactor_27 delegate27, CFxEditorReactor.SwigDelegateCFxEditorReactor_28 delegate28, CFxEditorReactor.SwigDelegateCFxEditorReactor_29 delegate29, CFxEditorReactor.SwigDelegateCFxEditorReactor_30 delegate30, CFxEditorReactor.SwigDelegateCFxEditorReactor_31 delegate31, CFxEditorReactor.SwigDelegateCFxEditorReactor_32 delegate32, CFxEditorReactor.SwigDelegateCFxEditorReactor_33 delegate33, CFxEditorReactor.SwigDelegateCFxEditorReactor_34 delegate34, CFxEditorReactor.SwigDelegateCFxEditorReactor_35 delegate35, CFxEditorReactor.SwigDelegateCFxEditorReactor_36 delegate36, CFxEditorReactor.SwigDelegateCFxEditorReactor_37 delegate37, CFxEditorReactor.SwigDelegateCFxEditorReactor_38 delegate38, CFxEditorReactor.SwigDelegateCFxEditorReactor_39 delegate39, CFxEditorReactor.SwigDelegateCFxEditorReactor_40 delegate40, CFxEditorReactor.SwigDelegateCFxEditorReactor_41 delegate41, CFxEditorReactor.SwigDelegateCFxEditorReactor_42 delegate42, CFxEditorReactor.SwigDelegateCFxEditorReactor_43 delegate43, CFxEditorReactor.SwigDelegateCFxEditorReactor_44 delegate44, CFxEditorReactor.SwigDelegateCFxEditorReactor_45 delegate45, CFxEditorReactor.SwigDelegateCFxEditorReactor_46 delegate46, CFxEditorReactor.SwigDelegateCFxEditorReactor_47 delegate47, CFxEditorReactor.SwigDelegateCFxEditorReactor_48 delegate48, CFxEditorReactor.SwigDelegateCFxEditorReactor_49 delegate49, CFxEditorReactor.SwigDelegateCFxEditorReactor_50 delegate50, CFxEditorReactor.SwigDelegateCFxEditorReactor_51 delegate51, CFxEditorReactor.SwigDelegateCFxEditorReactor_52 delegate52, CFxEditorReactor.SwigDelegateCFxEditorReactor_53 delegate53, CFxEditorReactor.SwigDelegateCFxEditorReactor_54 delegate54, CFxEditorReactor.SwigDelegateCFxEditorReactor_55 delegate55, CFxEditorReactor.SwigDelegateCFxEditorReactor_56 delegate56, CFxEditorReactor.SwigDelegateCFxEditorReactor_57 delegate57, CFxEditorReactor.SwigDelegateCFxEditorReactor_58 delegate58, CFxEditorReactor.SwigDelegateCFxEditorReactor_59 delegate59, CFxEditorReactor.SwigDelegateCFxEditorReactor_60 delegate60, CFxEditorReactor.SwigDelegateCFxEditorReactor_61 delegate61, CFxEditorReactor.SwigDelegateCFxEditorReactor_62 delegate62, CFxEditorReactor.SwigDelegateCFxEditorReactor_63 delegate63, CFxEditorReactor.SwigDelegateCFxEditorReactor_64 delegate64, CFxEditorReactor.SwigDelegateCFxEditorReactor_65 delegate65, CFxEditorReactor.SwigDelegateCFxEditorReactor_66 delegate66, CFxEditorReactor.SwigDelegateCFxEditorReactor_67 delegate67, CFxEditorReactor.SwigDelegateCFxEditorReactor_68 delegate68, CFxEditorReactor.SwigDelegateCFxEditorReactor_69 delegate69, CFxEditorReactor.SwigDelegateCFxEditorReactor_70 delegate70, CFxEditorReactor.SwigDelegateCFxEditorReactor_71 delegate71, CFxEditorReactor.SwigDelegateCFxEditorReactor_72 delegate72, CFxEditorReactor.SwigDelegateCFxEditorReactor_73 delegate73, CFxEditorReactor.SwigDelegateCFxEditorReactor_74 delegate74, CFxEditorReactor.SwigDelegateCFxEditorReactor_75 delegate75, CFxEditorReactor.SwigDelegateCFxEditorReactor_76 delegate76, CFxEditorReactor.SwigDelegateCFxEditorReactor_77 delegate77, CFxEditorReactor.SwigDelegateCFxEditorReactor_78 delegate78, CFxEditorReactor.SwigDelegateCFxEditorReactor_79 delegate79, CFxEditorReactor.SwigDelegateCFxEditorReactor_80 delegate80, CFxEditorReactor.SwigDelegateCFxEditorReactor_81 delegate81, CFxEditorReactor.SwigDelegateCFxEditorReactor_82 delegate82, CFxEditorReactor.SwigDelegateCFxEditorReactor_83 delegate83, CFxEditorReactor.SwigDelegateCFxEditorReactor_84 delegate84);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxInputContextReactorExtended_SWIGUpcast")]
+  public static extern IntPtr CFxInputContextReactorExtended_SWIGUpcast(IntPtr cPtr);
+
+  [DllImport("RALVENORGlobals", EntryPoint="delete_CFxInputContextReactorExtended")]
+  public static extern void delete_CFxInputContextReactorExtended(HandleRef swigCPtr);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxInputContextReactorExtended_BeginModifier")]
+  public static extern void CFxInputContextReactorExtended_BeginModifier(HandleRef swigCPtr, HandleRef arg0);
+
+  [DllImport("RALVENORGlobals", EntryPoint="CFxInputContextReactorExtended_EndModifier")]
+  public static extern void CFxInputContextReactorExtended_EndModifier(HandleRef swigCPtr, HandleRef arg0, HandleRef modifier);
 }
 
 }
