@@ -6,7 +6,8 @@
 #include "glue.h"
 #include <cstring>
 
-// An object of the Teigha layer begins with its class name, by which the managed side wraps it.
+// An object of the Teigha layer begins with the name of its class, by which the managed side wraps it;
+// a class descriptor names the class it describes and that class's parent.
 struct OdRxClass { const char *type; const char *name; const OdRxClass *parent; };
 static const OdRxClass rxObject{ "OdRxClass", "OdRxObject", nullptr }, rxEventReactor{ "OdRxClass", "OdRxEventReactor", &rxObject },
   editorReactor{ "OdRxClass", "OdEditorReactor", &rxEventReactor }, fxEditorReactor{ "OdRxClass", "CFxEditorReactor", &editorReactor };
@@ -43,8 +44,8 @@ struct Event {
   }
 };
 
-// The events by slot, with their native arguments: pointers to the host's objects, UTF-16 strings,
-// ints and 4-byte bools.
+// The events by slot, with the reactor and the event's native arguments: pointers to the host's
+// objects, UTF-16 strings, ints and 4-byte bools.
 #define EVENTS(X) \
   X(2, dwgFileOpened, (void *p, void *pDb, const char16_t *filename), (pDb, filename)) \
   X(3, initialDwgFileOpenComplete, (void *p, void *pDb), (pDb)) \
