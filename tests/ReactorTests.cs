@@ -1,11 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using RALRETOR;
 using Xunit;
 
 namespace Tests
 {
+    // Inside the namespace, so RALRETOR.CFxString wins over the host's native-struct CFxString.
+    using RALRETOR;
     using Teigha.Core;
     using Teigha.TD;
 
