@@ -3,4 +3,4 @@
 namespace Utility { internal static class NamespaceMarker { } }
 namespace Teigha.UI { internal static class NamespaceMarker { } }
 namespace Teigha.Screws.Util { internal static class NamespaceMarker { } }
-namespace Teigha.Geometry { internal static class NamespaceMarker { } }
+namespace Teigha.Core { internal static class NamespaceMarker { } }

@@ -1056,6 +1056,11 @@ namespace Teigha.ApplicationServices
       IntPtr pp = new IntPtr(hWnd);
       m_pHandle = pp;
     }
+
+    public Win32WindowImpl(IntPtr hWnd)
+    {
+      m_pHandle = hWnd;
+    }
     
     public virtual IntPtr Handle
     {
