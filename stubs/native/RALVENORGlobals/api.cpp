@@ -2,6 +2,7 @@
 // and an in-memory drawing whose entities and selection sets the calls walk, read and change.
 #include "glue.h"
 #include <algorithm>
+#include <cmath>
 #include <cstdint>
 #include <cstdio>
 #include <cstdlib>
@@ -107,30 +108,33 @@ EXPORT void delete_CFxAPI(void *p) { drop<CFxAPI>(p); }
 
 // ---- Numbers and text ----
 
-// A number at s, decimal or, with fractions, also "1/2" and "3 1/2"; s moves past it.
-static bool number(const char *&s, bool fractions, double &v) {
+// A decimal number at s (strtod also reads hex, inf and nan, which are none); the end of it, or null.
+static const char *decimal(const char *s, double &v) {
   char *end;
   v = strtod(s, &end);
-  if (end == s) return false;
+  return end > s && strspn(s, " 0123456789+-.eE") >= (size_t)(end - s) ? end : nullptr;
+}
+
+// A number at s, decimal or, with fractions, also "1/2" and "3 1/2"; s moves past it.
+static bool number(const char *&s, bool fractions, double &v) {
+  const char *end = decimal(s, v), *e;
+  if (!end) return false;
   s = end;
+  double n, d;
   if (fractions && *s == '/') {
-    double d = strtod(s + 1, &end);
-    if (end == s + 1 || d == 0) return false;
+    if (!(e = decimal(s + 1, d)) || d == 0) return false;
     v /= d;
-    s = end;
-  } else if (fractions && *s == ' ') {
-    double n = strtod(s + 1, &end), d;
-    const char *t = end + 1;
-    if (end != s + 1 && *end == '/' && (d = strtod(t, &end)) != 0 && end != t) {
-      v += (v < 0 ? -n : n) / d;
-      s = end;
-    }
+    s = e;
+  } else if (fractions && *s == ' ' && (end = decimal(s + 1, n)) && *end == '/' && (e = decimal(end + 1, d)) && d != 0) {
+    v += (v < 0 ? -n : n) / d;
+    s = e;
   }
   return true;
 }
 
 // Unit formats: 1 scientific, 2 decimal, 3 engineering (feet and decimal inches), 4 architectural
-// (feet and fractional inches), 5 fractional; a length in feet and inches comes back in inches.
+// (feet and fractional inches), 5 fractional; a length in feet and inches comes back in inches, the
+// sign of the feet holding for the inches too.
 static int distof(const std::string &text, int format, double *value) {
   const char *s = text.c_str();
   double v = 0, feet = 0;
@@ -143,7 +147,7 @@ static int distof(const std::string &text, int format, double *value) {
       if (*s && !number(s, format == 4, v)) return RTERROR;
     }
     if (*s == '"') s++;
-    v += 12 * feet;
+    v = 12 * feet + (std::signbit(feet) ? -v : v);
   }
   if (*s) return RTERROR;
   *value = v;
@@ -151,10 +155,10 @@ static int distof(const std::string &text, int format, double *value) {
 }
 
 static int atof(const std::string &text, double *value) {
-  char *end;
+  const char *s = text.c_str();
+  double v;
   *value = 0;
-  double v = strtod(text.c_str(), &end);
-  if (end == text.c_str() || *end) return RTERROR;
+  if (!number(s, false, v) || *s) return RTERROR;
   *value = v;
   return RTNORM;
 }
