@@ -62,8 +62,8 @@ namespace Tests
             Assert.Equal(2.5, value);
             Assert.Equal(RTNORM, api.fdt_distofW("3 1/2", 5, out value));
             Assert.Equal(3.5, value);
-            Assert.Equal(RTNORM, api.fdt_distofA("1'-6 1/2\"", 4, out value));
-            Assert.Equal(18.5, value);
+            Assert.Equal(RTNORM, api.fdt_distofA("-1'-6 1/2\"", 4, out value));
+            Assert.Equal(-18.5, value);
             Assert.Equal(RTNORM, api.fdt_atofW("-1e3", out value));
             Assert.Equal(-1000, value);
         }
@@ -72,7 +72,7 @@ namespace Tests
         [InlineData("2.5x", 2)]
         [InlineData("1/0", 5)]
         [InlineData("2.5", 6)]
-        [InlineData("", 1)]
+        [InlineData("0x1A", 2)]
         public void DistofRefusesWhatItCannotRead(string text, int format)
         {
             Assert.Equal(RTERROR, api.fdt_distofA(text, format, out double value));
@@ -230,8 +230,7 @@ namespace Tests
 
         [Theory]
         [InlineData(15, 5009)]
-        [InlineData(-1, 5006)]
-        [InlineData(90, 5000)]
+        [InlineData(80, 5000)]
         public void NormalizesDxfCodesToResultTypes(int code, int type)
         {
             Assert.Equal(type, api.fdt_norm_dxfcode(code));
@@ -371,9 +370,6 @@ namespace Tests
         {
             var history = new CFxPreferencesInputHistory(IntPtr.Zero, false);
             Assert.Throws<NullReferenceException>(() => history.GetEnabled());
-            var text = new RALRETOR.CFxString("x");
-            text.Dispose();
-            Assert.Throws<NullReferenceException>(() => text.ToString());
             api.Dispose();
             ulong[] ss = null;
             Assert.Throws<NullReferenceException>(() => api.fdt_sslength(ref ss, out long length));

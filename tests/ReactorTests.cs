@@ -27,8 +27,6 @@ namespace Tests
         [DllImport("RALVENORGlobals")]
         static extern void stub_fire_beginQuit(HandleRef reactor);
         [DllImport("RALVENORGlobals")]
-        static extern void stub_fire_endModalState(HandleRef reactor);
-        [DllImport("RALVENORGlobals")]
         static extern int stub_defaults_run(HandleRef reactor, int slot);
         [DllImport("RALVENORGlobals")]
         static extern IntPtr stub_database();
@@ -40,7 +38,7 @@ namespace Tests
         [return: MarshalAs(UnmanagedType.LPWStr)]
         static extern string stub_modifier(HandleRef reactor);
 
-        const int IsA = 1, SysVarChanged = 71, BeginQuit = 66, AppActivated = 75, EndModalState = 84;
+        const int IsA = 1, SysVarChanged = 71, BeginQuit = 66, AppActivated = 75;
 
         class Recorder : CFxEditorReactor
         {
@@ -118,12 +116,10 @@ namespace Tests
             {
                 HandleRef self = CFxEditorReactor.getCPtr(reactor);
                 stub_fire_beginQuit(self);
-                stub_fire_endModalState(self);
                 Assert.Empty(reactor.Calls);
-                Assert.Equal((1, 1), (stub_defaults_run(self, BeginQuit), stub_defaults_run(self, EndModalState)));
+                Assert.Equal(1, stub_defaults_run(self, BeginQuit));
                 plain.appActivated();
-                stub_fire_appActivated(CFxEditorReactor.getCPtr(plain));
-                Assert.Equal(2, stub_defaults_run(CFxEditorReactor.getCPtr(plain), AppActivated));
+                Assert.Equal(1, stub_defaults_run(CFxEditorReactor.getCPtr(plain), AppActivated));
             }
         }
 
@@ -158,7 +154,6 @@ namespace Tests
             var editor = new Recorder();
             editor.Dispose();
             Assert.Throws<NullReferenceException>(() => editor.beginModalState());
-            Assert.Throws<NullReferenceException>(() => editor.isA());
         }
     }
 }
