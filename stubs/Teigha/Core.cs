@@ -89,16 +89,16 @@ namespace Teigha.Core
     public class MemoryManager
     {
         static readonly MemoryManager manager = new MemoryManager();
-        MemoryTransaction current;
 
         public static MemoryManager GetMemoryManager()
         {
             return manager;
         }
 
+        // The stand-in layer starts no memory transactions: wrappers own their objects themselves.
         public MemoryTransaction GetCurrentTransaction()
         {
-            return current;
+            return null;
         }
     }
 
