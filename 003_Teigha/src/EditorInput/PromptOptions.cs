@@ -102,6 +102,15 @@ namespace Teigha.EditorInput
         {
             return double.TryParse(input, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
         }
+
+        /// <summary>
+        /// The number typed, times factor, or null when the input is no number.
+        /// </summary>
+        internal static PromptResult ParseDouble(string input, double factor)
+        {
+            double value;
+            return TryParseDouble(input, out value) ? new PromptDoubleResult(PromptStatus.OK, input, value * factor) : null;
+        }
     }
 
     public sealed class PromptDoubleOptions : PromptOptions
@@ -112,8 +121,7 @@ namespace Teigha.EditorInput
 
         internal override PromptResult Parse(string input, Editor editor)
         {
-            double value;
-            return TryParseDouble(input, out value) ? new PromptDoubleResult(PromptStatus.OK, input, value) : null;
+            return ParseDouble(input, 1.0);
         }
 
         internal override PromptResult CreateResult(PromptStatus status, string stringResult)
@@ -143,8 +151,7 @@ namespace Teigha.EditorInput
 
         internal override PromptResult Parse(string input, Editor editor)
         {
-            double value;
-            return TryParseDouble(input, out value) ? new PromptDoubleResult(PromptStatus.OK, input, value) : null;
+            return ParseDouble(input, 1.0);
         }
 
         internal override PromptResult CreateResult(PromptStatus status, string stringResult)
@@ -174,8 +181,7 @@ namespace Teigha.EditorInput
 
         internal override PromptResult Parse(string input, Editor editor)
         {
-            double degrees;
-            return TryParseDouble(input, out degrees) ? new PromptDoubleResult(PromptStatus.OK, input, degrees * Math.PI / 180.0) : null;
+            return ParseDouble(input, Math.PI / 180.0);
         }
 
         internal override PromptResult CreateResult(PromptStatus status, string stringResult)
@@ -233,22 +239,22 @@ namespace Teigha.EditorInput
 
         internal override PromptResult Parse(string input, Editor editor)
         {
-            Point3d point;
-            return TryParsePoint(input, out point) ? new PromptPointResult(PromptStatus.OK, input, point) : null;
+            return ParsePoint(input);
         }
 
-        internal static bool TryParsePoint(string input, out Point3d point)
+        /// <summary>
+        /// The point typed, or null when the input is no point.
+        /// </summary>
+        internal static PromptResult ParsePoint(string input)
         {
             string[] parts = input.Split(',');
             double[] xyz = new double[3];
-            point = new Point3d();
             if (parts.Length < 2 || parts.Length > 3)
-                return false;
+                return null;
             for (int i = 0; i < parts.Length; i++)
                 if (!TryParseDouble(parts[i], out xyz[i]))
-                    return false;
-            point = new Point3d(xyz[0], xyz[1], xyz[2]);
-            return true;
+                    return null;
+            return new PromptPointResult(PromptStatus.OK, input, new Point3d(xyz[0], xyz[1], xyz[2]));
         }
 
         internal override PromptResult CreateResult(PromptStatus status, string stringResult)
@@ -482,8 +488,7 @@ namespace Teigha.EditorInput
 
         internal override PromptResult Parse(string input, Editor editor)
         {
-            Point3d point;
-            return PromptPointOptions.TryParsePoint(input, out point) ? new PromptPointResult(PromptStatus.OK, input, point) : null;
+            return PromptPointOptions.ParsePoint(input);
         }
 
         internal override PromptResult CreateResult(PromptStatus status, string stringResult)
