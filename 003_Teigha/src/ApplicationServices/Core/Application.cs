@@ -72,7 +72,7 @@ namespace Teigha.ApplicationServices.Core
     {
       // A zero handle means no owner was given, including the null-owner overloads above, so the
       // dialog falls back to the editor's main frame as owner.
-      if (owner.ToInt32() == 0)
+      if (owner == IntPtr.Zero)
       {
         IntPtr intPtr = new IntPtr((void*) GetMainFrame());
         owner = intPtr;
@@ -112,7 +112,7 @@ namespace Teigha.ApplicationServices.Core
     {
       // As in ShowModalWindow, a zero handle makes the editor's main frame the owner, so the
       // window stays above it and is minimized with it.
-      if (owner.ToInt32() == 0)
+      if (owner == IntPtr.Zero)
       {
         IntPtr intPtr = new IntPtr((void*) GetMainFrame());
         owner = intPtr;
