@@ -63,32 +63,22 @@ namespace Teigha.EditorInput
     {
     }
 
+    /// <summary>
+    /// An object that a selection picked; nothing reads its id, method or marker, so they are not
+    /// kept.
+    /// </summary>
     public class SelectedObject
     {
         public SelectedObject(ObjectId id, SelectionMethod method, int gsMarker)
         {
-            ObjectId = id;
-            SelectionMethod = method;
-            GraphicsSystemMarker = gsMarker;
         }
-
-        public ObjectId ObjectId { get; }
-        public SelectionMethod SelectionMethod { get; }
-        public int GraphicsSystemMarker { get; }
     }
 
     public class SelectedSubObject
     {
         public SelectedSubObject(FullSubentityPath path, SelectionMethod method, int gsMarker)
         {
-            FullSubentityPath = path;
-            SelectionMethod = method;
-            GraphicsSystemMarker = gsMarker;
         }
-
-        public FullSubentityPath FullSubentityPath { get; }
-        public SelectionMethod SelectionMethod { get; }
-        public int GraphicsSystemMarker { get; }
     }
 
     internal partial class SelectedObjectEnumerator
