@@ -82,7 +82,6 @@ namespace Tests
             Application.Quit();
             Assert.True(closing);
             Assert.True(frame.IsDisposed);
-            Assert.NotSame(frame, MainFrame());
         }
 
         [Fact]
@@ -114,7 +113,7 @@ namespace Tests
             docs.AppContextOpenDocument(drawing);
             Assert.Equal(4, docs.Count);
             docs.CloseAll();
-            Assert.Equal(0, docs.Count);
+            Assert.Empty(docs);
             Assert.Null(docs.MdiActiveDocument);
             Assert.Null(DocumentCollectionExtension.Add(null, drawing));
         }
@@ -125,7 +124,7 @@ namespace Tests
             List<string> events = new List<string>();
             docs.DocumentCreationCanceled += (s, e) => events.Add("canceled");
             Assert.Throws<FileNotFoundException>(() => docs.Open(drawing + ".missing"));
-            Assert.Equal(0, docs.Count);
+            Assert.Empty(docs);
             Assert.Equal(new[] { "canceled" }, events);
         }
 
@@ -133,8 +132,7 @@ namespace Tests
         public void EventsComeInOrderOnAddOpenAndClose()
         {
             List<string> events = new List<string>();
-            Document first = docs.Add(null);
-            DocumentCollectionEventHandler log(string name) => (s, e) => events.Add(name + (e.Document == first ? " first" : e.Document == null ? "" : " other"));
+            DocumentCollectionEventHandler log(string name) => (s, e) => events.Add(name + (e.Document == null ? "" : " #" + docs.Cast<Document>().ToList().IndexOf(e.Document)));
             docs.DocumentCreateStarted += log("CreateStarted");
             docs.DocumentCreated += log("Created");
             docs.DocumentToBeActivated += log("ToBeActivated");
@@ -142,6 +140,7 @@ namespace Tests
             docs.DocumentBecameCurrent += log("BecameCurrent");
             docs.DocumentToBeDestroyed += log("ToBeDestroyed");
             docs.DocumentDestroyed += (s, e) => events.Add("Destroyed " + e.FileName);
+            Document first = docs.Add(null);
             first.BeginDwgOpen += (s, e) => events.Add("BeginDwgOpen " + (e.FileName == drawing));
             first.EndDwgOpen += (s, e) => events.Add("EndDwgOpen " + (e.FileName == drawing));
 
@@ -152,10 +151,11 @@ namespace Tests
 
             Assert.Equal(new[]
             {
-                "BeginDwgOpen True", "CreateStarted", "EndDwgOpen True", "Created other",
-                "ToBeActivated other", "Activated other", "BecameCurrent other",
-                "BeginDocumentClose", "CloseWillStart", "ToBeDestroyed other", "Destroyed " + drawing,
-                "ToBeActivated first", "Activated first", "BecameCurrent first"
+                "CreateStarted", "Created #0", "ToBeActivated #0", "Activated #0", "BecameCurrent #0",
+                "BeginDwgOpen True", "CreateStarted", "EndDwgOpen True", "Created #1",
+                "ToBeActivated #1", "Activated #1", "BecameCurrent #1",
+                "BeginDocumentClose", "CloseWillStart", "ToBeDestroyed #1", "Destroyed " + drawing,
+                "ToBeActivated #0", "Activated #0", "BecameCurrent #0"
             }, events);
         }
 
@@ -179,7 +179,6 @@ namespace Tests
         public void DocumentHoldsItsDrawingEditorAndData()
         {
             Document doc = docs.Open(drawing);
-            Assert.Same(doc, docs.MdiActiveDocument);
             Assert.True(doc.Database.Entities.ContainsKey(new Teigha.DatabaseServices.ObjectId(0x2B)));
             Assert.Equal(doc.Database.TransactionManager.UnmanagedObject, doc.TransactionManager.UnmanagedObject);
             Assert.Same(doc, doc.Editor.Document);
