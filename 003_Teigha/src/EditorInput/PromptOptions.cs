@@ -274,15 +274,13 @@ namespace Teigha.EditorInput
     }
 
     /// <summary>
-    /// The opposite corner of a rectangle from the base point.
+    /// The opposite corner of a rectangle from the base point; the corner is typed as a point, so
+    /// the base point is not kept.
     /// </summary>
     public sealed class PromptCornerOptions : PromptPointOptions
     {
-        private Point3d m_basePoint;
-
         public PromptCornerOptions(string message, Point3d basePoint) : base(message)
         {
-            m_basePoint = basePoint;
         }
 
         internal override void OnPrompting(Editor editor)
@@ -473,16 +471,15 @@ namespace Teigha.EditorInput
     }
 
     /// <summary>
-    /// Gets the point that a selection set is dragged to, and hands it to the callback.
+    /// Gets the point that a selection set is dragged to, and hands it to the callback. The
+    /// stand-in view draws nothing, so the selection set is not kept.
     /// </summary>
     public sealed class PromptDragOptions : PromptOptions
     {
-        private SelectionSet m_selection;
         private DragCallback m_callback;
 
         public PromptDragOptions(SelectionSet selection, string message, DragCallback callback) : base(message)
         {
-            m_selection = selection;
             m_callback = callback;
         }
 
