@@ -102,6 +102,15 @@ namespace Teigha.EditorInput
         {
             return double.TryParse(input, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
         }
+
+        /// <summary>
+        /// The number typed, times factor, or null when the input is no number.
+        /// </summary>
+        internal static PromptResult ParseDouble(string input, double factor)
+        {
+            double value;
+            return TryParseDouble(input, out value) ? new PromptDoubleResult(PromptStatus.OK, input, value * factor) : null;
+        }
     }
 
     public sealed class PromptDoubleOptions : PromptOptions
@@ -112,8 +121,7 @@ namespace Teigha.EditorInput
 
         internal override PromptResult Parse(string input, Editor editor)
         {
-            double value;
-            return TryParseDouble(input, out value) ? new PromptDoubleResult(PromptStatus.OK, input, value) : null;
+            return ParseDouble(input, 1.0);
         }
 
         internal override PromptResult CreateResult(PromptStatus status, string stringResult)
@@ -143,8 +151,7 @@ namespace Teigha.EditorInput
 
         internal override PromptResult Parse(string input, Editor editor)
         {
-            double value;
-            return TryParseDouble(input, out value) ? new PromptDoubleResult(PromptStatus.OK, input, value) : null;
+            return ParseDouble(input, 1.0);
         }
 
         internal override PromptResult CreateResult(PromptStatus status, string stringResult)
@@ -174,8 +181,7 @@ namespace Teigha.EditorInput
 
         internal override PromptResult Parse(string input, Editor editor)
         {
-            double degrees;
-            return TryParseDouble(input, out degrees) ? new PromptDoubleResult(PromptStatus.OK, input, degrees * Math.PI / 180.0) : null;
+            return ParseDouble(input, Math.PI / 180.0);
         }
 
         internal override PromptResult CreateResult(PromptStatus status, string stringResult)
@@ -233,22 +239,22 @@ namespace Teigha.EditorInput
 
         internal override PromptResult Parse(string input, Editor editor)
         {
-            Point3d point;
-            return TryParsePoint(input, out point) ? new PromptPointResult(PromptStatus.OK, input, point) : null;
+            return ParsePoint(input);
         }
 
-        internal static bool TryParsePoint(string input, out Point3d point)
+        /// <summary>
+        /// The point typed, or null when the input is no point.
+        /// </summary>
+        internal static PromptResult ParsePoint(string input)
         {
             string[] parts = input.Split(',');
             double[] xyz = new double[3];
-            point = new Point3d();
             if (parts.Length < 2 || parts.Length > 3)
-                return false;
+                return null;
             for (int i = 0; i < parts.Length; i++)
                 if (!TryParseDouble(parts[i], out xyz[i]))
-                    return false;
-            point = new Point3d(xyz[0], xyz[1], xyz[2]);
-            return true;
+                    return null;
+            return new PromptPointResult(PromptStatus.OK, input, new Point3d(xyz[0], xyz[1], xyz[2]));
         }
 
         internal override PromptResult CreateResult(PromptStatus status, string stringResult)
@@ -268,15 +274,13 @@ namespace Teigha.EditorInput
     }
 
     /// <summary>
-    /// The opposite corner of a rectangle from the base point.
+    /// The opposite corner of a rectangle from the base point; the corner is typed as a point, so
+    /// the base point is not kept.
     /// </summary>
     public sealed class PromptCornerOptions : PromptPointOptions
     {
-        private Point3d m_basePoint;
-
         public PromptCornerOptions(string message, Point3d basePoint) : base(message)
         {
-            m_basePoint = basePoint;
         }
 
         internal override void OnPrompting(Editor editor)
@@ -467,23 +471,21 @@ namespace Teigha.EditorInput
     }
 
     /// <summary>
-    /// Gets the point that a selection set is dragged to, and hands it to the callback.
+    /// Gets the point that a selection set is dragged to, and hands it to the callback. The
+    /// stand-in view draws nothing, so the selection set is not kept.
     /// </summary>
     public sealed class PromptDragOptions : PromptOptions
     {
-        private SelectionSet m_selection;
         private DragCallback m_callback;
 
         public PromptDragOptions(SelectionSet selection, string message, DragCallback callback) : base(message)
         {
-            m_selection = selection;
             m_callback = callback;
         }
 
         internal override PromptResult Parse(string input, Editor editor)
         {
-            Point3d point;
-            return PromptPointOptions.TryParsePoint(input, out point) ? new PromptPointResult(PromptStatus.OK, input, point) : null;
+            return PromptPointOptions.ParsePoint(input);
         }
 
         internal override PromptResult CreateResult(PromptStatus status, string stringResult)
