@@ -107,7 +107,6 @@ namespace Teigha.Customization
   /// </summary>
   public interface ICustomizationContainer
   {
-    CustomizationCollection ContainerCollection { get; }
   }
 
   public class WorkspaceRibbonTabCollection : CustomizationCollection
