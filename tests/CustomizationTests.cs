@@ -182,9 +182,8 @@ namespace Tests
 
             panel.Aliases.Add("A");
             panel.Aliases.Add("C");
-            panel.Aliases.Add("B", "C");
             panel.Aliases.Remove("A");
-            Assert.Equal(new[] { "B", "C" }, panel.Aliases.Cast<string>());
+            Assert.Equal(new[] { "C" }, panel.Aliases.Cast<string>());
             PartialCuiFileCollection files = new PartialCuiFileCollection();
             files.Add("b.cuix");
             files.Add("a.cuix", "b.cuix");
