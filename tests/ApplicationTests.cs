@@ -135,6 +135,7 @@ namespace Tests
             DocumentCollectionEventHandler log(string name) => (s, e) => events.Add(name + (e.Document == null ? "" : " #" + docs.Cast<Document>().ToList().IndexOf(e.Document)));
             docs.DocumentCreateStarted += log("CreateStarted");
             docs.DocumentCreated += log("Created");
+            docs.DocumentToBeDeactivated += log("ToBeDeactivated");
             docs.DocumentToBeActivated += log("ToBeActivated");
             docs.DocumentActivated += log("Activated");
             docs.DocumentBecameCurrent += log("BecameCurrent");
@@ -153,7 +154,7 @@ namespace Tests
             {
                 "CreateStarted", "Created #0", "ToBeActivated #0", "Activated #0", "BecameCurrent #0",
                 "BeginDwgOpen True", "CreateStarted", "EndDwgOpen True", "Created #1",
-                "ToBeActivated #1", "Activated #1", "BecameCurrent #1",
+                "ToBeDeactivated #0", "ToBeActivated #1", "Activated #1", "BecameCurrent #1",
                 "BeginDocumentClose", "CloseWillStart", "ToBeDestroyed #1", "Destroyed " + drawing,
                 "ToBeActivated #0", "Activated #0", "BecameCurrent #0"
             }, events);

@@ -146,6 +146,7 @@ namespace Tests
                 mg => { mg.RibbonRoot.RibbonPanelSources.Remove(0); return Internal(mg.RibbonRoot, "FindRibbonPanel", new CFxString("RP_Draw")) == null; },
                 mg => { RibbonPanelSource p = new RibbonPanelSource(mg.RibbonRoot) { Id = "RP_Edit" }; mg.RibbonRoot.RibbonPanelSources.Add(p); return Internal(mg.RibbonRoot, "FindRibbonPanel", new CFxString("RP_Edit")) == p; },
                 mg => { RibbonTabSource tab = mg.RibbonRoot.RibbonTabSources[0]; tab.Items.Insert(0, new RibbonPanelSourceReference(tab)); return tab.Items.Count == 2; },
+                mg => { RibbonPanelSource panel = mg.RibbonRoot.RibbonPanelSources[0]; panel.Items.Add(new RibbonButton(panel)); return panel.Items.Count == 2; },
             };
             foreach (Func<MenuGroup, bool> edit in edits)
             {

@@ -125,8 +125,9 @@ namespace Tests
             doc.Editor.SelectionAdded += (s, e) => events.Add("Added " + e.Selection.GetObjectIds().Length);
             doc.Editor.PromptForSelectionEnding += (s, e) => events.Add("Ending");
             doc.Editor.PromptedForSelection += (s, e) => events.Add("Prompted " + e.Result.Status);
-            Editor ed = Type("3c, 9", "3C 1a", "all");
-            Assert.Equal(new long[] { 0x3C, 0x1A }, Handles(ed.GetSelection(new PromptSelectionOptions())));
+            Editor ed = Type("3c, 9", "3C 1a 1A", "all");
+            SelectionSet picked = ed.GetSelection(new PromptSelectionOptions()).Value;
+            Assert.Equal(new long[] { 0x3C, 0x1A }, picked.Cast<SelectedObject>().Select(o => o.ObjectId.Handle).ToArray());
             Assert.Equal(3, Handles(ed.GetSelection()).Length);
             Assert.Equal(new[] { "Added 2", "Ending", "Prompted OK", "Added 3", "Ending", "Prompted OK" }, events);
 

@@ -59,7 +59,7 @@ namespace Teigha.ApplicationServices
     /// <summary>
     /// Closes the document, saving its drawing to fileName first unless discard is set. The
     /// document leaves the collection; if it was the active one, the last open document becomes
-    /// active.
+    /// active. When the host cannot close it, CloseAborted is raised and the document stays open.
     /// </summary>
     internal unsafe void CloseInternal([MarshalAs(UnmanagedType.U1)] bool discard, string fileName)
     {
@@ -67,7 +67,16 @@ namespace Teigha.ApplicationServices
       raise_BeginDocumentClose(this, new DocumentBeginCloseEventArgs());
       raise_CloseWillStart(this, EventArgs.Empty);
       docs.raise_DocumentToBeDestroyed(docs, new DocumentCollectionEventArgs(this));
-      string closedName = Module1.CloseDocument(GetImpObj(), discard ? null : fileName);
+      string closedName;
+      try
+      {
+        closedName = Module1.CloseDocument(GetImpObj(), discard ? null : fileName);
+      }
+      catch
+      {
+        raise_CloseAborted(this, EventArgs.Empty);
+        throw;
+      }
       s_Wrappers.Remove(UnmanagedObject);
       docs.raise_DocumentDestroyed(docs, new DocumentDestroyedEventArgs(closedName));
       int count = Module1.DocumentCount();
@@ -132,6 +141,9 @@ namespace Teigha.ApplicationServices
 
     internal unsafe void Activate(Document doc)
     {
+      Document current = MdiActiveDocument;
+      if (current != null && !current.Equals(doc))
+        raise_DocumentToBeDeactivated(this, new DocumentCollectionEventArgs(current));
       DocumentCollectionEventArgs e = new DocumentCollectionEventArgs(doc);
       raise_DocumentToBeActivated(this, e);
       Module1.ActivateDocument(doc.GetImpObj());

@@ -1120,19 +1120,35 @@ namespace Teigha.Customization
 
     internal virtual void OnChildItemAdd(RibbonItem item)
     {
+      OnChildItemsChanged();
     }
 
     internal virtual void OnChildItemInsert(int index, RibbonItem item)
     {
+      OnChildItemsChanged();
     }
 
     internal virtual void OnChildItemRemove(RibbonItem item)
     {
+      OnChildItemsChanged();
     }
 
     internal virtual void OnChildItemRemove(int index)
     {
+      OnChildItemsChanged();
+    }
 
+    /// <summary>
+    /// A ribbon item's own SetIsModified does nothing, nor does the ribbon root's, so the change
+    /// is reported to the menu group above them.
+    /// </summary>
+    private void OnChildItemsChanged()
+    {
+      ElementBase parent = Parent;
+      while (parent != null && !(parent is MenuGroup))
+        parent = parent.Parent;
+      if (parent != null)
+        parent.SetIsModified();
     }
   }
 

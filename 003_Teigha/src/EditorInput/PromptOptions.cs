@@ -100,7 +100,8 @@ namespace Teigha.EditorInput
 
         internal static bool TryParseDouble(string input, out double value)
         {
-            return double.TryParse(input, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
+            return double.TryParse(input, NumberStyles.Float, CultureInfo.InvariantCulture, out value)
+                && !double.IsNaN(value) && !double.IsInfinity(value);
         }
 
         /// <summary>
@@ -522,7 +523,7 @@ namespace Teigha.EditorInput
             Dictionary<ObjectId, Point3d> entities = editor.Document.Database.Entities;
             List<ObjectId> ids = new List<ObjectId>();
             editor.raise_PromptingForSelection(editor, new PromptSelectionOptionsEventArgs(this));
-            string line = PromptOptions.ReadInput(editor, "Select objects: ", input =>
+            string line = PromptOptions.ReadInput(editor, "\nSelect objects: ", input =>
             {
                 ids.Clear();
                 if (string.Equals(input, "all", StringComparison.OrdinalIgnoreCase))
@@ -535,7 +536,8 @@ namespace Teigha.EditorInput
                     ObjectId id;
                     if (!PromptEntityOptions.TryFindEntity(handle, editor, out id))
                         return false;
-                    ids.Add(id);
+                    if (!ids.Contains(id))
+                        ids.Add(id);
                 }
                 return true;
             });

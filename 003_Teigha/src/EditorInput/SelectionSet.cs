@@ -20,9 +20,11 @@ namespace Teigha.EditorInput
     /// <summary>
     /// The objects that a selection picked.
     /// </summary>
-    public abstract class SelectionSet
+    public abstract class SelectionSet : IEnumerable
     {
         public abstract ObjectId[] GetObjectIds();
+
+        public abstract IEnumerator GetEnumerator();
     }
 
     /// <summary>
@@ -42,6 +44,11 @@ namespace Teigha.EditorInput
         public override ObjectId[] GetObjectIds()
         {
             return (ObjectId[])m_ids.Clone();
+        }
+
+        public override IEnumerator GetEnumerator()
+        {
+            return new SelectedObjectEnumerator(this);
         }
 
         internal int Count
@@ -64,13 +71,20 @@ namespace Teigha.EditorInput
     }
 
     /// <summary>
-    /// An object that a selection picked; nothing reads its id, method or marker, so they are not
-    /// kept.
+    /// An object that a selection picked; nothing reads its method or marker, so they are not kept.
     /// </summary>
     public class SelectedObject
     {
+        private ObjectId m_id;
+
         public SelectedObject(ObjectId id, SelectionMethod method, int gsMarker)
         {
+            m_id = id;
+        }
+
+        public ObjectId ObjectId
+        {
+            get { return m_id; }
         }
     }
 

@@ -551,13 +551,16 @@ EXPORT int CFxAPI_fdt_xformss(void *p, uint64_t *ss, double (*m)[4]) {
   SELF(CFxAPI, p, RTERROR)
   SelectionSet *s = set(ss);
   if (!s || !m) return RTERROR;
-  for (uint64_t id : s->members)
-    for (Item &it : entity(&id)->data) {
+  for (uint64_t id : s->members) {
+    Entity *e = entity(&id);
+    if (!e) continue;  // added unchecked and not in the drawing
+    for (Item &it : e->data) {
       if (it.code < 10 || it.code > 18) continue;
       double v[3];
       for (int r = 0; r < 3; r++) v[r] = m[r][0] * it.v[0] + m[r][1] * it.v[1] + m[r][2] * it.v[2] + m[r][3];
       memcpy(it.v, v, sizeof v);
     }
+  }
   return RTNORM;
 }
 
