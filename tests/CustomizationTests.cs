@@ -135,6 +135,7 @@ namespace Tests
                 mg => { mg.MacroGroups[0].MenuMacros.Remove(mg.MacroGroups[0].MenuMacros[0]); return Internal(mg, "FindMacro", "ID_Line") == null && mg.AnyModified; },
                 mg => { mg.PopMenus.Remove(0); return mg.PopMenus.FindPopWithName("Draw") == null; },
                 mg => { mg.PopMenus.Insert(0, mg.PopMenus[1]); return mg.PopMenus.Count == 3; },
+                mg => { PopMenu draw = Load().MenuGroup.PopMenus[0]; mg.PopMenus[1] = draw; return mg.PopMenus.FindPopWithName("Draw") == draw && mg.PopMenus.FindPopWithName("Shapes") == null; },
                 mg => { mg.PopMenus[0].PopMenuItems.Add(new PopMenuItem(null, "Arc", mg.PopMenus[0], -1)); return mg.PopMenus[0].PopMenuItems.Count == 3; },
                 mg => { mg.PopMenus[1].PopMenuItems.Remove(0); return mg.PopMenus[1].PopMenuItems.Count == 0; },
                 mg => { Toolbar t = new Toolbar("Edit", null, "TB_Edit", null, true, default(ToolbarOrient), 0, 0, 1, mg); mg.Toolbars.Insert(0, t); return mg.Toolbars.FindToolbarWithName("") == t; },
@@ -146,6 +147,9 @@ namespace Tests
                 mg => { mg.RibbonRoot.RibbonPanelSources.Remove(0); return Internal(mg.RibbonRoot, "FindRibbonPanel", new CFxString("RP_Draw")) == null; },
                 mg => { RibbonPanelSource p = new RibbonPanelSource(mg.RibbonRoot) { Id = "RP_Edit" }; mg.RibbonRoot.RibbonPanelSources.Add(p); return Internal(mg.RibbonRoot, "FindRibbonPanel", new CFxString("RP_Edit")) == p; },
                 mg => { RibbonTabSource tab = mg.RibbonRoot.RibbonTabSources[0]; tab.Items.Insert(0, new RibbonPanelSourceReference(tab)); return tab.Items.Count == 2; },
+                mg => { RibbonPanelSourceReferenceCollection refs = mg.RibbonRoot.RibbonTabSources[0].Items; return refs.Clone(refs[0], refs[0]) == refs[0] && refs.Count == 2; },
+                mg => { RibbonRoot root = mg.RibbonRoot; root.RibbonTabSources.Insert(1, new RibbonTabSource(root)); return root.RibbonTabSources.Count == 2; },
+                mg => { RibbonPanelSource panel = mg.RibbonRoot.RibbonPanelSources[0]; panel.Items.Insert(1, new RibbonSeparator(panel)); return panel.Items.Count == 2; },
                 mg => { RibbonPanelSource panel = mg.RibbonRoot.RibbonPanelSources[0]; panel.Items.Add(new RibbonButton(panel)); return panel.Items.Count == 2; },
             };
             foreach (Func<MenuGroup, bool> edit in edits)
@@ -204,9 +208,9 @@ namespace Tests
 
         private static void AssertCopiesOnly<T>(CollectionBase collection, Action<T[], int> copyTo)
         {
-            T[] array = new T[collection.Count];
-            copyTo(array, 0);
-            Assert.Equal(collection.Cast<T>(), array);
+            T[] array = new T[2 * collection.Count];
+            copyTo(array, collection.Count);
+            Assert.Equal(collection.Cast<T>(), array.Skip(collection.Count));
         }
 
         [Fact]
@@ -224,6 +228,7 @@ namespace Tests
             Assert.False(mg.MacroGroups.Contains("Other"));
             Assert.Equal(1, mg.MacroGroups[0].MenuMacros.IndexOf("ID_Circle"));
             Assert.Equal(1, mg.PopMenus.IndexOf("POP_Shapes"));
+            Assert.Equal(-1, new RibbonTabSelectorCollection().IndexOf(new RibbonTabSelector()));
 
             MenuMacroCollection macros = mg.MacroGroups[0].MenuMacros;
             AssertCopiesOnly<MenuMacro>(macros, macros.CopyTo);

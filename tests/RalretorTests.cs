@@ -254,7 +254,7 @@ namespace Tests
             using (var hatch = Preferences((p, own) => new CFxPreferencesHatch(p, own)))
             {
                 ushort color = 0xABCD;
-                hatch.SetDefaultGradientColor(out color);
+                hatch.SetDefaultGradientColor(ref color);
                 Assert.Equal(0xABCD, hatch.GetDefaultGradientColor());
             }
             using (var standards = Preferences((p, own) => new CFxPreferencesDwgStandards(p, own)))

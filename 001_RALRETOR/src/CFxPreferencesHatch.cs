@@ -53,8 +53,8 @@ public class CFxPreferencesHatch : IDisposable {
     return ret;
   }
 
-  public virtual void SetDefaultGradientColor(out ushort value) {
-    RALVENORGlobalsPINVOKE.CFxPreferencesHatch_SetDefaultGradientColor(swigCPtr, out value);
+  public virtual void SetDefaultGradientColor(ref ushort value) {
+    RALVENORGlobalsPINVOKE.CFxPreferencesHatch_SetDefaultGradientColor(swigCPtr, ref value);
     if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 

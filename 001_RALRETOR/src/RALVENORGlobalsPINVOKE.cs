@@ -339,7 +339,7 @@ class RALVENORGlobalsPINVOKE {
   public static extern ushort CFxPreferencesHatch_GetDefaultGradientColor(HandleRef swigCPtr);
 
   [DllImport("RALVENORGlobals", EntryPoint="CFxPreferencesHatch_SetDefaultGradientColor")]
-  public static extern void CFxPreferencesHatch_SetDefaultGradientColor(HandleRef swigCPtr, out ushort value);
+  public static extern void CFxPreferencesHatch_SetDefaultGradientColor(HandleRef swigCPtr, ref ushort value);
 
   [DllImport("RALVENORGlobals", EntryPoint="delete_CFxPreferencesHeadsUpDisplay")]
   public static extern void delete_CFxPreferencesHeadsUpDisplay(HandleRef swigCPtr);

@@ -110,9 +110,8 @@ public static unsafe partial class Module1
         *(long*)target = *(long*)source;
     }
 
-    /// <summary>Native default constructor of an eight-byte iterator.</summary>
-    public static void CFxSubentPathsConstIterator___ctor(void* iterator)
+    /// <summary>Native destructor of an eight-byte iterator: the stand-in's iterators hold nothing.</summary>
+    public static void CFxSubentPathsConstIterator___dtor(void* iterator)
     {
-        *(long*)iterator = 0;
     }
 }

@@ -522,7 +522,7 @@ namespace Teigha.ApplicationServices
     {
       if (m_pEventDocs == null)
       {
-        m_pEventDocs = new Dictionary<Document, int>();
+        m_pEventDocs = new Dictionary<Document, int>(new MyCompare());
       }
 
       if (m_pEventDocs.ContainsKey(pDoc))
@@ -1084,9 +1084,14 @@ internal unsafe struct NativeValue
   [SpecialName]
   public static void Assign(NativeValue* target, NativeValue* source)
   {
+    // The buffer (its header 16 bytes before the data, a reference count first) gains the
+    // target as a holder; the target's old buffer loses one and is freed with its last.
     long num = *(long*)source;
+    ++*(int*)(num - 16L);
+    long old = *(long*)target;
     *(long*)target = num;
-    Module1.free(num - 16L);
+    if (--*(int*)(old - 16L) == 0)
+      Module1.free(old - 16L);
   }
 
   [StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -1122,6 +1127,6 @@ internal unsafe struct CFxSubentPathsConstIterator
     CFxSubentPathsConstIterator* iterator
     )
   {
-    Module1.CFxSubentPathsConstIterator___ctor(iterator);
+    Module1.CFxSubentPathsConstIterator___dtor(iterator);
   }
 }

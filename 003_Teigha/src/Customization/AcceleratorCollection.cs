@@ -121,7 +121,7 @@ namespace Teigha.Customization
     /// </summary>
     public void CopyTo(MenuAccelerator[] array, int index)
     {
-      if (array == null || index < 0 || index >= this.List.Count)
+      if (array == null || index < 0 || index >= array.Length)
         return;
       this.List.CopyTo((Array) array, index);
     }

@@ -153,12 +153,11 @@ namespace Teigha.Customization
     }
 
     /// <summary>
-    /// Inserting at Count is not accepted, so this cannot append; use Add for that, since
-    /// out-of-range inserts do nothing.
+    /// Inserting at Count appends; out-of-range inserts do nothing.
     /// </summary>
     public override void Insert(int index, RibbonTabSource value)
     {
-      if (index >= 0 && index < this.List.Count)
+      if (index >= 0 && index <= this.List.Count)
       {
         this.List.Insert(index, value);
         m_root.OnRibbonTabInsert(index, value);
@@ -177,7 +176,7 @@ namespace Teigha.Customization
 
     public override void CopyTo(RibbonTabSource[] array, int index)
     {
-      if ((array != null) && (index >= 0) && (index < this.List.Count))
+      if ((array != null) && (index >= 0) && (index < array.Length))
       {
         this.List.CopyTo(array, index);
       }

@@ -2057,10 +2057,9 @@ namespace Teigha.Customization
     /// null into RibbonItemSource.</exception>
     public override void Insert(int index, RibbonItem value)
     {
-      // Only positions 0 to Count - 1 are accepted, so nothing can be appended through Insert. A
-      // call on an empty collection, or with index equal to Count, is dropped without notice and
-      // without notifying the owner.
-      if (index >= 0 && index < List.Count)
+      // Positions 0 to Count are accepted, so an index equal to Count appends. Other indexes are
+      // dropped without notice and without notifying the owner.
+      if (index >= 0 && index <= List.Count)
       {
         List.Insert(index, value);
         GetOwner().OnChildItemInsert(index, value);
@@ -2123,10 +2122,8 @@ namespace Teigha.Customization
     /// <param name="index">Index in the object array.</param>
     public override void CopyTo(RibbonItem[] array, int index)
     {
-      // Returns without copying when the array is null, the index is negative, or the index is not
-      // below the current item count. An empty collection therefore never copies anything, because
-      // every index fails the last test.
-      if(array == null || index < 0 || index >= List.Count)
+      // Returns without copying when the array is null or the index is not inside the array.
+      if(array == null || index < 0 || index >= array.Length)
         return;
       List.CopyTo(array, index);
     }

@@ -182,11 +182,11 @@ namespace Teigha.Customization
     }
 
     /// <summary>
-    /// Copies into array. Returns early when index is past the end.
+    /// Copies into array. Returns early when index is past the end of the array.
     /// </summary>
     public void CopyTo(DoubleClickAction[] array, int index)
     {
-      if (array == null || index < 0 || index >= this.List.Count)
+      if (array == null || index < 0 || index >= array.Length)
         return;
       this.List.CopyTo((Array) array, index);
     }

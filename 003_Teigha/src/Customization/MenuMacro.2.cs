@@ -138,7 +138,7 @@ namespace Teigha.Customization
 
     public void CopyTo(MenuMacro[] array, int index)
     {
-      if ((array != null) && (index >= 0) && (index < this.List.Count))
+      if ((array != null) && (index >= 0) && (index < array.Length))
       {
         this.List.CopyTo(array, index);
       }
@@ -237,8 +237,8 @@ namespace Teigha.Customization
     public MenuMacro CreateMenuMacro(string name, string command, string tag, string help, MacroType macroType, string smallImage, string largeImage, string labelId)
     {
       MenuMacro menuMac = new MenuMacro(tag, name, command, help, smallImage, largeImage);
-      // MacroType is set to Any whatever macroType is passed; labelId is not used.
-      menuMac.m_mac.m_MacType = MacroType.Any;
+      // labelId is not used.
+      menuMac.m_mac.m_MacType = macroType;
       // The parent is set before registration so the macro belongs to this group even when no
       // dictionary exists.
       menuMac.Parent = this;
@@ -338,12 +338,16 @@ namespace Teigha.Customization
           return (Toolbar)List[index];
         else return null;
       }
-      // Replacing a slot neither notifies the group nor updates the name index.
+      // Replacing a slot does not notify the group; the name index follows the new toolbar.
       set
       {
         if (index >= 0)
         {
+          Toolbar old = (Toolbar)List[index];
           List[index] = value;
+          if (old != null && FindToolbarWithName(old.Name) == old)
+            m_ToolbarDictionary.Remove(old.Name);
+          m_ToolbarDictionary[value.Name] = new WeakReference(value);
         }
       }
     }

@@ -55,8 +55,12 @@ namespace Teigha.Customization
             {
                 if (index >= 0)
                 {
+                    PopMenu old = (PopMenu)base.List[index];
                     base.List[index] = value;
                     Owner.OnPopMenuAdded(value);
+                    if (old != null && FindPopWithName(old.Name) == old)
+                        m_PopMenuDictioneryName.Remove(old.Name);
+                    m_PopMenuDictioneryName[value.Name] = new WeakReference(value);
                 }
             }
         }
@@ -149,7 +153,8 @@ namespace Teigha.Customization
             if (mg != null)
             {
                 mg.OnPopMenuRemoved(popMenu);
-                if (popMenu != null)
+                // The name stays indexed when it leads to another menu of the same name.
+                if (popMenu != null && FindPopWithName(popMenu.Name) == popMenu)
                     m_PopMenuDictioneryName.Remove(popMenu.Name);
             }
         }
@@ -166,7 +171,7 @@ namespace Teigha.Customization
                 PopMenu pm = this[index];
                 this.Owner.OnPopMenuRemoved(index);
 
-                if (pm != null)
+                if (pm != null && FindPopWithName(pm.Name) == pm)
                     m_PopMenuDictioneryName.Remove(pm.Name);
                 
                 base.List.RemoveAt(index);

@@ -170,7 +170,7 @@ namespace Teigha.Customization
 
     public override void CopyTo(RibbonPanelSource[] array, int index)
     {
-      if (array != null && index >= 0 && index < List.Count)
+      if (array != null && index >= 0 && index < array.Length)
       {
         List.CopyTo(array, index);
       }

@@ -184,8 +184,8 @@ namespace Teigha.Customization
 
     public override void CopyTo(RibbonPanelSourceReference[] array, int index)
     {
-      // The start index must be inside the current list, so an empty list copies nothing.
-      if (array != null && index >= 0 && index < List.Count)
+      // The start index must be inside the array.
+      if (array != null && index >= 0 && index < array.Length)
       {
         List.CopyTo(array, index);
       }
@@ -193,14 +193,14 @@ namespace Teigha.Customization
 
     public override RibbonPanelSourceReference Clone(RibbonPanelSourceReference source, RibbonPanelSourceReference insertBefore)
     {
-      // Returns null when insertBefore is not in the list. The clone goes in ahead of it without
-      // notifying the root.
+      // Returns null when insertBefore is not in the list. The clone goes in ahead of it through
+      // Insert, which notifies the root.
       int index = List.IndexOf(insertBefore);
 
       if (index >= 0)
       {
         RibbonPanelSourceReference obj = (RibbonPanelSourceReference)source.Clone();
-        List.Insert(index, obj);
+        Insert(index, obj);
         return obj;
       }
 

@@ -89,10 +89,10 @@ namespace Teigha.Customization
     /// </summary>
     public static string FormatId(string sMenuGroupName, string sId) { return null; }
     /// <summary>
-    /// The string parameters are passed by value, so the split parts are not returned to the
-    /// caller.
+    /// Gives the split parts through its out parameters; like ExtractId and ExtractMenuGroupName,
+    /// it finds none.
     /// </summary>
-    public static void SplitId(string sQualifiedId, string sMenuGroupName, string sIdPart) { }
+    public static void SplitId(string sQualifiedId, out string sMenuGroupName, out string sIdPart) { sMenuGroupName = null; sIdPart = null; }
     public static string ExtractId(string sQualifiedId) { return null; }
     public static string ExtractMenuGroupName(string sQualifiedId) { return null; }
 

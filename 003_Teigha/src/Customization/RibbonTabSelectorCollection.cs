@@ -59,7 +59,7 @@ namespace Teigha.Customization
 
     public virtual int IndexOf(RibbonTabSelector value)
     {
-      return 0;
+      return -1;
     }
 
     public virtual bool Contains(string elementId)
