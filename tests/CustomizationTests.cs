@@ -44,7 +44,7 @@ namespace Tests
             {
                 new CustomizationSection(file), new CustomizationSection(file, true),
                 new CustomizationSection(file, true, false), new CustomizationSection(file, "SAMPLE"),
-                new CustomizationSection(file, new string[0])
+                new CustomizationSection(file, new string[0]), new CustomizationSection(file, "SAMPLE", false, false, null, null)
             };
             foreach (CustomizationSection section in sections)
             {
@@ -133,6 +133,7 @@ namespace Tests
             Func<MenuGroup, bool>[] edits =
             {
                 mg => { mg.MacroGroups[0].MenuMacros.Remove(mg.MacroGroups[0].MenuMacros[0]); return Internal(mg, "FindMacro", "ID_Line") == null && mg.AnyModified; },
+                mg => { mg.MacroGroups[0].MenuMacros.Remove(0); return Internal(mg, "FindMacro", "ID_Line") == null; },
                 mg => { mg.PopMenus.Remove(0); return mg.PopMenus.FindPopWithName("Draw") == null; },
                 mg => { mg.PopMenus.Insert(0, mg.PopMenus[1]); return mg.PopMenus.Count == 3; },
                 mg => { PopMenu draw = Load().MenuGroup.PopMenus[0]; mg.PopMenus[1] = draw; return mg.PopMenus.FindPopWithName("Draw") == draw && mg.PopMenus.FindPopWithName("Shapes") == null; },
@@ -149,6 +150,7 @@ namespace Tests
                 mg => { RibbonTabSource tab = mg.RibbonRoot.RibbonTabSources[0]; tab.Items.Insert(0, new RibbonPanelSourceReference(tab)); return tab.Items.Count == 2; },
                 mg => { RibbonPanelSourceReferenceCollection refs = mg.RibbonRoot.RibbonTabSources[0].Items; return refs.Clone(refs[0], refs[0]) == refs[0] && refs.Count == 2; },
                 mg => { RibbonRoot root = mg.RibbonRoot; root.RibbonTabSources.Insert(1, new RibbonTabSource(root)); return root.RibbonTabSources.Count == 2; },
+                mg => { RibbonTabSourceCollection tabs = mg.RibbonRoot.RibbonTabSources; return tabs.Clone(tabs[0], tabs[0]) == tabs[0] && tabs.Count == 2; },
                 mg => { RibbonPanelSource panel = mg.RibbonRoot.RibbonPanelSources[0]; panel.Items.Insert(1, new RibbonSeparator(panel)); return panel.Items.Count == 2; },
                 mg => { RibbonPanelSource panel = mg.RibbonRoot.RibbonPanelSources[0]; panel.Items.Add(new RibbonButton(panel)); return panel.Items.Count == 2; },
             };
@@ -192,7 +194,8 @@ namespace Tests
             PartialCuiFileCollection files = new PartialCuiFileCollection();
             files.Add("b.cuix");
             files.Add("a.cuix", "b.cuix");
-            Assert.Equal(new[] { "a.cuix", "b.cuix" }, files.Cast<string>());
+            files.Add("c.cuix", null);
+            Assert.Equal(new[] { "a.cuix", "b.cuix", "c.cuix" }, files.Cast<string>());
         }
 
         [Fact]

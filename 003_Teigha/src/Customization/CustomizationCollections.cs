@@ -194,8 +194,8 @@ namespace Teigha.Customization
         // Clone is called only after the position is found, so no copy is made for a failed
         // insert.
         newTab = (RibbonTabSource)source.Clone();
-        // Uses the raw list, so the root is not notified of the cloned tab.
-        this.List.Insert(idx, newTab);
+        // Goes in through Insert, which notifies the root of the cloned tab.
+        Insert(idx, newTab);
         return newTab;
       }
       else

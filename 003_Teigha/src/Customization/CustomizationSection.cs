@@ -60,9 +60,11 @@ namespace Teigha.Customization
     public void Add(string fileName, Object insertBefore)
     {
       int nIndex;
-      // Inserts only when insertBefore is already present. Otherwise the new name is silently
-      // dropped, not appended. The cast throws if insertBefore is a non-string object.
-      if ((nIndex = IndexOf((string)insertBefore)) >= 0)
+      // A null insertBefore appends. Otherwise the name is inserted only when insertBefore is
+      // present, and dropped when it is not. The cast throws if insertBefore is a non-string object.
+      if (insertBefore == null)
+        Add(fileName);
+      else if ((nIndex = IndexOf((string)insertBefore)) >= 0)
       {
         // The new name takes the index of insertBefore, which shifts insertBefore and everything
         // after it one place later.
@@ -219,6 +221,7 @@ namespace Teigha.Customization
     {
       // get the root element for the cui file implementation.
       m_CustomizationSection = this;
+      m_MenuGroup = GetCustomizationGroup(fileName, true, menuGroupName);
     }
 
 

@@ -83,18 +83,19 @@ namespace Teigha.Customization
     }
 
     /// <summary>
-    /// Removing by index only marks the menu group modified and does not report which macro went.
+    /// Removing by index reports the macro that went, as Remove(element) does.
     /// </summary>
     public void Remove(int index)
     {
       if (index >= 0 && index < this.List.Count)
       {
+        MenuMacro removed = (MenuMacro)this.List[index];
         this.List.RemoveAt(index);
         MenuGroup menugroup = this.m_MenuGroup;
         if (menugroup != null)
         {
           // An index out of range changes nothing and does not mark the group modified.
-          menugroup.SetIsModified();
+          menugroup.OnMenuMacroRemoved(removed);
         }
       }
     }
@@ -421,7 +422,8 @@ namespace Teigha.Customization
       if (menugroup != null)
       {
         menugroup.OnToolbarItemRemoved(toolbar);
-        if (toolbar != null)
+        // The name stays indexed when it leads to another toolbar of the same name.
+        if (toolbar != null && FindToolbarWithName(toolbar.Name) == toolbar)
         {
           this.m_ToolbarDictionary.Remove(toolbar.Name);
         }
