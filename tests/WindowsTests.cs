@@ -11,9 +11,9 @@ namespace Tests
         public void RibbonIsSharedAndResetsTheHostFlag()
         {
             Assert.Same(ComponentManager.Ribbon, ComponentManager.Ribbon);
-            *Module1.GetRibbonStateFlag() = 7;
+            *NativeHost.GetRibbonStateFlag() = 7;
             Activator.CreateInstance(typeof(RibbonControl), nonPublic: true);
-            Assert.Equal(0, *Module1.GetRibbonStateFlag());
+            Assert.Equal(0, *NativeHost.GetRibbonStateFlag());
             Assert.Null(ComponentManager.ApplicationMenu);
         }
 
@@ -32,14 +32,14 @@ namespace Tests
             foreach (PaletteSet set in sets)
             {
                 IntPtr handle = set.Handle;
-                Assert.Equal("Props", Module1.FindWindow(handle).Text);
+                Assert.Equal("Props", NativeHost.FindWindow(handle).Text);
                 set.Style = (PaletteSetStyles)3;
                 Assert.Equal((PaletteSetStyles)3, set.Style);
                 Assert.Empty(set);
                 Assert.Equal(0, set.Count);
                 Assert.False(set.GetEnumerator().MoveNext());
                 set.Dispose();
-                Assert.Null(Module1.FindWindow(handle));
+                Assert.Null(NativeHost.FindWindow(handle));
             }
         }
 
@@ -61,10 +61,10 @@ namespace Tests
         [Fact]
         public void NonFinalizableWindowNeverReleasesTheHandle()
         {
-            IntPtr handle = Module1.CreatePaletteWindow("Frame");
+            IntPtr handle = NativeHost.CreatePaletteWindow("Frame");
             new NonFinalizableWindow(handle).Dispose();
-            Assert.NotNull(Module1.FindWindow(handle));
-            Module1.ReleaseWindow(handle);
+            Assert.NotNull(NativeHost.FindWindow(handle));
+            NativeHost.ReleaseWindow(handle);
         }
     }
 }

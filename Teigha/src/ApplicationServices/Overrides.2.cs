@@ -48,7 +48,7 @@ namespace Teigha.ApplicationServices
     /// </summary>
     public unsafe Teigha.DatabaseServices.Database Database
     {
-      get { return Module1.DocumentDatabase(GetImpObj()); }
+      get { return NativeHost.DocumentDatabase(GetImpObj()); }
     }
 
     internal void AddDatabaseReactor()
@@ -70,7 +70,7 @@ namespace Teigha.ApplicationServices
       string closedName;
       try
       {
-        closedName = Module1.CloseDocument(GetImpObj(), discard ? null : fileName);
+        closedName = NativeHost.CloseDocument(GetImpObj(), discard ? null : fileName);
       }
       catch
       {
@@ -79,9 +79,9 @@ namespace Teigha.ApplicationServices
       }
       s_Wrappers.Remove(UnmanagedObject);
       docs.raise_DocumentDestroyed(docs, new DocumentDestroyedEventArgs(closedName));
-      int count = Module1.DocumentCount();
+      int count = NativeHost.DocumentCount();
       if (docs.MdiActiveDocument == null && count > 0)
-        docs.Activate(Create(Module1.DocumentAt(count - 1)));
+        docs.Activate(Create(NativeHost.DocumentAt(count - 1)));
     }
   }
 
@@ -94,7 +94,7 @@ namespace Teigha.ApplicationServices
     internal unsafe Document Add(string templateName)
     {
       raise_DocumentCreateStarted(this, new DocumentCollectionEventArgs(null));
-      Document doc = Document.Create(Module1.NewDocument(templateName));
+      Document doc = Document.Create(NativeHost.NewDocument(templateName));
       raise_DocumentCreated(this, new DocumentCollectionEventArgs(doc));
       Activate(doc);
       return doc;
@@ -114,7 +114,7 @@ namespace Teigha.ApplicationServices
       Document doc;
       try
       {
-        doc = Document.Create(Module1.OpenDocument(fileName, forReadOnly, password));
+        doc = Document.Create(NativeHost.OpenDocument(fileName, forReadOnly, password));
       }
       catch
       {
@@ -146,7 +146,7 @@ namespace Teigha.ApplicationServices
         raise_DocumentToBeDeactivated(this, new DocumentCollectionEventArgs(current));
       DocumentCollectionEventArgs e = new DocumentCollectionEventArgs(doc);
       raise_DocumentToBeActivated(this, e);
-      Module1.ActivateDocument(doc.GetImpObj());
+      NativeHost.ActivateDocument(doc.GetImpObj());
       raise_DocumentActivated(this, e);
       raise_DocumentBecameCurrent(this, e);
     }
@@ -165,14 +165,14 @@ namespace Teigha.ApplicationServices
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool MoveNext()
     {
-      if (this.m_pos < Module1.DocumentCount())
+      if (this.m_pos < NativeHost.DocumentCount())
         this.m_pos++;
-      return this.m_pos < Module1.DocumentCount();
+      return this.m_pos < NativeHost.DocumentCount();
     }
 
     public virtual unsafe object Current
     {
-      get { return Document.Create(Module1.DocumentAt(this.m_pos)); }
+      get { return Document.Create(NativeHost.DocumentAt(this.m_pos)); }
     }
   }
 

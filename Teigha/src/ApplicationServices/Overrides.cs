@@ -690,7 +690,7 @@ namespace Teigha.ApplicationServices
     {
       get
       {
-        CFxDocument* pDoc = Module1.ACTIVE_DOCUMENT();
+        CFxDocument* pDoc = NativeHost.ACTIVE_DOCUMENT();
 
         if (pDoc != null)
           return Document.Create(pDoc);
@@ -1091,7 +1091,7 @@ internal unsafe struct NativeValue
     long old = *(long*)target;
     *(long*)target = num;
     if (--*(int*)(old - 16L) == 0)
-      Module1.free(old - 16L);
+      NativeHost.free(old - 16L);
   }
 
   [StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -1119,7 +1119,7 @@ internal unsafe struct CFxSubentPathsConstIterator
   public static void CopyFrom(CFxSubentPathsConstIterator* target,
     CFxSubentPathsConstIterator* source)
   {
-    Module1.CFxSubentPathsConstIterator___ctor_0(target, source);
+    NativeHost.CFxSubentPathsConstIterator___ctor_0(target, source);
   }
 
   [SpecialName]
@@ -1127,6 +1127,6 @@ internal unsafe struct CFxSubentPathsConstIterator
     CFxSubentPathsConstIterator* iterator
     )
   {
-    Module1.CFxSubentPathsConstIterator___dtor(iterator);
+    NativeHost.CFxSubentPathsConstIterator___dtor(iterator);
   }
 }

@@ -13,7 +13,7 @@ namespace Teigha.Customization
     /// </summary>
     internal unsafe MenuGroup GetCustomizationGroup(string fileName, bool useMenuGroupName, string menuGroupName)
     {
-      CFxUIGroup* pGroup = Module1.ReadCustomizationFile(fileName);
+      CFxUIGroup* pGroup = NativeHost.ReadCustomizationFile(fileName);
       if (pGroup == null)
         return null;
       CFxUIObject group = CFxUIObject.Of(pGroup);

@@ -65,7 +65,7 @@ namespace Teigha.EditorInput
             while (true)
             {
                 editor.WriteMessage(prompt);
-                string line = Module1.ReadCommandLine();
+                string line = NativeHost.ReadCommandLine();
                 if (line == null || (line = line.Trim()).Length == 0 || accepts(line))
                     return line;
                 editor.WriteMessage("\nInvalid input.");

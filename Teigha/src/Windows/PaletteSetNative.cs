@@ -9,7 +9,7 @@ namespace Teigha.Windows
     /// </summary>
     internal static IntPtr CreateInternalPalette(string name)
     {
-      return Module1.CreatePaletteWindow(name);
+      return NativeHost.CreatePaletteWindow(name);
     }
   }
 }

@@ -14,7 +14,7 @@ namespace Teigha.Windows
     internal unsafe RibbonControl()
     {
       m_pCurrentWorkSpace = null;
-      *(sbyte*)Module1.GetRibbonStateFlag() = 0;
+      *(sbyte*)NativeHost.GetRibbonStateFlag() = 0;
     }
 
     /// <summary>

@@ -31,7 +31,7 @@ namespace Teigha.Windows
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
     {
       if (!m_bExternal && m_hWnd != IntPtr.Zero)
-        Module1.ReleaseWindow(m_hWnd);
+        NativeHost.ReleaseWindow(m_hWnd);
       m_hWnd = IntPtr.Zero;
     }
 

@@ -7,7 +7,7 @@ namespace Teigha.ApplicationServices.Core
     /// </summary>
     internal unsafe static HWND__* GetMainFrame()
     {
-      return Module1.GetMainFrame();
+      return NativeHost.GetMainFrame();
     }
   }
 }

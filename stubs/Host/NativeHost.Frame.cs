@@ -1,4 +1,4 @@
-// Stand-in for the CAD host's native core (Module1): its main frame and its command line. The main
+// Stand-in for the CAD host's native core (NativeHost): its main frame and its command line. The main
 // frame is a hidden WinForms Form; Win32 messages sent to it through user32's SendMessageW (the
 // native stand-in in stubs/native/user32) come back here. The command line reads standard input
 // and writes standard output.
@@ -6,7 +6,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-public static unsafe partial class Module1
+public static unsafe partial class NativeHost
 {
     private delegate IntPtr MessageHandler(IntPtr hWnd, uint msg, UIntPtr wParam, IntPtr lParam);
 

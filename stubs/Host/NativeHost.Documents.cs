@@ -1,4 +1,4 @@
-// Stand-in for the CAD host's native core (Module1): its open documents, each with its drawing
+// Stand-in for the CAD host's native core (NativeHost): its open documents, each with its drawing
 // (a stand-in Database) and its implied selection, the active one among them, and the native
 // memory helpers.
 using System;
@@ -7,7 +7,7 @@ using System.IO;
 using System.Runtime.InteropServices;
 using Teigha.DatabaseServices;
 
-public static unsafe partial class Module1
+public static unsafe partial class NativeHost
 {
     private sealed class HostDocument
     {

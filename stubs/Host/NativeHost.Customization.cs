@@ -1,4 +1,4 @@
-// Stand-in for the CAD host's customization engine (part of Module1, the global class of host
+// Stand-in for the CAD host's customization engine (part of NativeHost, the global class of host
 // functions): it reads a customization file into native objects. The stand-in file is XML (see
 // README): each element becomes a native object of that kind, its attributes the object's values,
 // its child elements the object's children.
@@ -6,7 +6,7 @@ using System;
 using System.IO;
 using System.Xml;
 
-public static unsafe partial class Module1
+public static unsafe partial class NativeHost
 {
     /// <summary>Reads the customization file fileName; null when it is missing or unreadable.</summary>
     public static CFxUIGroup* ReadCustomizationFile(string fileName)

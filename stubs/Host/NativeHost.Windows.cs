@@ -1,11 +1,11 @@
-// Stand-in for the CAD host's native core (Module1, the global class of host functions):
-// the ribbon state flag and the palette windows. Other parts of Module1 sit beside this file.
+// Stand-in for the CAD host's native core (NativeHost, the global class of host functions):
+// the ribbon state flag and the palette windows. Other parts of NativeHost sit beside this file.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-public static unsafe partial class Module1
+public static unsafe partial class NativeHost
 {
     private static readonly IntPtr s_RibbonStateFlag = Marshal.AllocHGlobal(1);
     private static readonly Dictionary<IntPtr, Form> s_Windows = new Dictionary<IntPtr, Form>();
