@@ -191,18 +191,18 @@ namespace Teigha.Customization
     {
       // Created lazily with no locking. Two threads calling this at the same time can each create
       // and return a different dictionary.
-      if (m_CustomiszationSections == null)
+      if (m_CustomizationSections == null)
       {
-        m_CustomiszationSections = new Dictionary<string, WeakReference>();
+        m_CustomizationSections = new Dictionary<string, WeakReference>();
       }
-      return m_CustomiszationSections;
+      return m_CustomizationSections;
     }
 
     /// <summary>
     /// Holds WeakReference values so that registered sections can still be garbage collected.
     /// Callers must check each reference's target before use.
     /// </summary>
-    static Dictionary<string, WeakReference> m_CustomiszationSections = null;
+    static Dictionary<string, WeakReference> m_CustomizationSections = null;
 
 
     /// <summary>

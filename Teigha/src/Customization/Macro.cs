@@ -393,11 +393,11 @@ namespace Teigha.Customization
       }
     }
 
-    private void SetImageHelper(string value, string oldValue, [MarshalAs(UnmanagedType.U1)] bool ssmall)
+    private void SetImageHelper(string value, string oldValue, [MarshalAs(UnmanagedType.U1)] bool small)
     {
     }
 
-    private Bitmap GetImageBitmapHelper([MarshalAs(UnmanagedType.U1)] bool ssmall)
+    private Bitmap GetImageBitmapHelper([MarshalAs(UnmanagedType.U1)] bool small)
     {
       return (Bitmap) null;
     }

@@ -20,7 +20,7 @@ namespace Teigha.Customization
             base.Owner = menugroup;
             // Name lookups use the default string comparer, so they are case-sensitive. If a later
             // menu has the same name, it replaces the earlier entry.
-            m_PopMenuDictioneryName = new Dictionary<string, WeakReference>();
+            m_PopMenuDictionary = new Dictionary<string, WeakReference>();
         }
 
         /// <summary>
@@ -29,10 +29,10 @@ namespace Teigha.Customization
         internal void AddInternal(PopMenu popmenu)
         {
             base.List.Add(popmenu);
-            m_PopMenuDictioneryName[popmenu.Name] = new WeakReference(popmenu);
+            m_PopMenuDictionary[popmenu.Name] = new WeakReference(popmenu);
         }
 
-        internal Dictionary<string, WeakReference> m_PopMenuDictioneryName;
+        internal Dictionary<string, WeakReference> m_PopMenuDictionary;
 
         public StringCollection AllAliases
         {
@@ -59,8 +59,8 @@ namespace Teigha.Customization
                     base.List[index] = value;
                     Owner.OnPopMenuAdded(value);
                     if (old != null && FindPopWithName(old.Name) == old)
-                        m_PopMenuDictioneryName.Remove(old.Name);
-                    m_PopMenuDictioneryName[value.Name] = new WeakReference(value);
+                        m_PopMenuDictionary.Remove(old.Name);
+                    m_PopMenuDictionary[value.Name] = new WeakReference(value);
                 }
             }
         }
@@ -90,7 +90,7 @@ namespace Teigha.Customization
         public PopMenu FindPopWithName(string pmName)
         {
             WeakReference item = null;
-            Dictionary<string, WeakReference> popMenus = m_PopMenuDictioneryName;
+            Dictionary<string, WeakReference> popMenus = m_PopMenuDictionary;
 
             if (popMenus != null)
             {
@@ -99,7 +99,7 @@ namespace Teigha.Customization
                 if (popMenus.ContainsKey(pmName))
                 {
                     item = null;
-                    m_PopMenuDictioneryName.TryGetValue(pmName, out item);
+                    m_PopMenuDictionary.TryGetValue(pmName, out item);
                     if (item.IsAlive)
                         return (PopMenu)item.Target;
                 }
@@ -138,7 +138,7 @@ namespace Teigha.Customization
             if (mg != null)
             {
                 mg.OnPopMenuAdded(popMenu);
-                m_PopMenuDictioneryName[popMenu.Name] = new WeakReference(popMenu);
+                m_PopMenuDictionary[popMenu.Name] = new WeakReference(popMenu);
             }
         }
 
@@ -155,7 +155,7 @@ namespace Teigha.Customization
                 mg.OnPopMenuRemoved(popMenu);
                 // The name stays indexed when it leads to another menu of the same name.
                 if (popMenu != null && FindPopWithName(popMenu.Name) == popMenu)
-                    m_PopMenuDictioneryName.Remove(popMenu.Name);
+                    m_PopMenuDictionary.Remove(popMenu.Name);
             }
         }
 
@@ -172,7 +172,7 @@ namespace Teigha.Customization
                 this.Owner.OnPopMenuRemoved(index);
 
                 if (pm != null && FindPopWithName(pm.Name) == pm)
-                    m_PopMenuDictioneryName.Remove(pm.Name);
+                    m_PopMenuDictionary.Remove(pm.Name);
                 
                 base.List.RemoveAt(index);
             }
@@ -195,7 +195,7 @@ namespace Teigha.Customization
                 if (mg != null)
                 {
                     mg.OnPopMenuInsert(index, value);
-                    m_PopMenuDictioneryName[value.Name] = new WeakReference(value);
+                    m_PopMenuDictionary[value.Name] = new WeakReference(value);
                 }
             }
             else
@@ -206,7 +206,7 @@ namespace Teigha.Customization
                 if (mg != null)
                 {
                     mg.OnPopMenuAdded(value);
-                    m_PopMenuDictioneryName[value.Name] = new WeakReference(value);
+                    m_PopMenuDictionary[value.Name] = new WeakReference(value);
                 }
             }
         }

@@ -122,7 +122,7 @@ namespace Teigha.Customization
           // The value's parent must be a RibbonTabSource, or the cast throws after the list has
           // already changed.
           RibbonTabSource tabSource = (RibbonTabSource)value.Parent;
-          m_root.OnRibbonPanelRefrenceAdded(tabSource, value);
+          m_root.OnRibbonPanelReferenceAdded(tabSource, value);
         }
       }
     }
@@ -135,7 +135,7 @@ namespace Teigha.Customization
       List.Add(item);
 
       RibbonTabSource tabSource = (RibbonTabSource)item.Parent;
-      m_root.OnRibbonPanelRefrenceAdded(tabSource, item);
+      m_root.OnRibbonPanelReferenceAdded(tabSource, item);
     }
 
     public override void Remove(int index)
@@ -147,7 +147,7 @@ namespace Teigha.Customization
         RibbonTabSource tabSource = (RibbonTabSource)this[index].Parent;
         List.RemoveAt(index);
 
-        m_root.OnRibbonPanelRefrenceRemoved(index, tabSource);
+        m_root.OnRibbonPanelReferenceRemoved(index, tabSource);
       }
     }
 
@@ -157,7 +157,7 @@ namespace Teigha.Customization
       List.Remove(item);
 
       RibbonTabSource tabSource = (RibbonTabSource)item.Parent;
-      m_root.OnRibbonPanelRefrenceRemoved(tabSource, item);
+      m_root.OnRibbonPanelReferenceRemoved(tabSource, item);
     }
 
     public override void Insert(int index, RibbonPanelSourceReference value)
@@ -168,7 +168,7 @@ namespace Teigha.Customization
         List.Insert(index, value);
 
         RibbonTabSource tabSource = (RibbonTabSource)value.Parent;
-        m_root.OnRibbonPanelRefrenceInsert(index, tabSource, value);
+        m_root.OnRibbonPanelReferenceInsert(index, tabSource, value);
       }
     }
 

@@ -146,10 +146,10 @@ namespace Teigha.Customization
     internal void OnRibbonPanelRemoved(RibbonPanelSource panel) { OnRibbonPanelsChanged(); }
     internal void OnRibbonPanelInsert(int index, RibbonPanelSource panel) { OnRibbonPanelsChanged(); }
 
-    internal void OnRibbonPanelRefrenceAdded(RibbonTabSource tab, RibbonPanelSourceReference reference) { OnRibbonChanged(); }
-    internal void OnRibbonPanelRefrenceRemoved(int index, RibbonTabSource tab) { OnRibbonChanged(); }
-    internal void OnRibbonPanelRefrenceRemoved(RibbonTabSource tab, RibbonPanelSourceReference reference) { OnRibbonChanged(); }
-    internal void OnRibbonPanelRefrenceInsert(int index, RibbonTabSource tab, RibbonPanelSourceReference reference) { OnRibbonChanged(); }
+    internal void OnRibbonPanelReferenceAdded(RibbonTabSource tab, RibbonPanelSourceReference reference) { OnRibbonChanged(); }
+    internal void OnRibbonPanelReferenceRemoved(int index, RibbonTabSource tab) { OnRibbonChanged(); }
+    internal void OnRibbonPanelReferenceRemoved(RibbonTabSource tab, RibbonPanelSourceReference reference) { OnRibbonChanged(); }
+    internal void OnRibbonPanelReferenceInsert(int index, RibbonTabSource tab, RibbonPanelSourceReference reference) { OnRibbonChanged(); }
 
     /// <summary>
     /// Re-indexes the panels by id, for FindRibbonPanel, and marks the menu group modified.

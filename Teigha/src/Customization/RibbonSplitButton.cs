@@ -34,10 +34,10 @@ namespace Teigha.Customization
       return (CFxUIRibbonItem*)(m_pImpl);
     }
 
-    internal unsafe RibbonSplitButton(CFxUIRibbonSplitButton* pSplitBUtton, CustomizationElement parent)
+    internal unsafe RibbonSplitButton(CFxUIRibbonSplitButton* pSplitButton, CustomizationElement parent)
         : base(parent)
     {
-      m_pImpl = pSplitBUtton;
+      m_pImpl = pSplitButton;
       m_Coll = new RibbonItemCollection(this);
     }
 
