@@ -39,10 +39,10 @@ namespace Teigha.Customization
     {
       if (insertBefore != (string) null)
       {
-        int num = this.List.IndexOf((object) insertBefore);
-        if (num < 0)
+        int index = this.List.IndexOf((object) insertBefore);
+        if (index < 0)
           return;
-        this.List.Insert(num, (object) alias);
+        this.List.Insert(index, (object) alias);
       }
       else
         this.List.Add((object) alias);
@@ -93,10 +93,10 @@ namespace Teigha.Customization
     /// </summary>
     public void Replace(string newAlias, string oldAlias)
     {
-      int num = this.List.IndexOf((object) oldAlias);
-      if (num < 0)
+      int index = this.List.IndexOf((object) oldAlias);
+      if (index < 0)
         return;
-      this.List[num] = (object) newAlias;
+      this.List[index] = (object) newAlias;
     }
   }
 }

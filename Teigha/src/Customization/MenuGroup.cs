@@ -107,9 +107,9 @@ namespace Teigha.Customization
     {
       [return: MarshalAs(UnmanagedType.U1)] get
       {
-        bool flag = this.m_MacroGroups.m_IsModified || this.m_DoubleClicks.m_IsModified || this.m_Accelerators.m_IsModified;
-        this.m_AnyModified = flag;
-        return flag;
+        bool anyModified = this.m_MacroGroups.m_IsModified || this.m_DoubleClicks.m_IsModified || this.m_Accelerators.m_IsModified;
+        this.m_AnyModified = anyModified;
+        return anyModified;
       }
     }
 

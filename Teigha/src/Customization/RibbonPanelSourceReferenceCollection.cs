@@ -95,9 +95,9 @@ namespace Teigha.Customization
     /// <summary>
     /// Adds without notifying the root, for building the collection from existing data.
     /// </summary>
-    internal void AddInternal(RibbonPanelSourceReference ribbonTabSource)
+    internal void AddInternal(RibbonPanelSourceReference ribbonPanelSourceRef)
     {
-      List.Add(ribbonTabSource);
+      List.Add(ribbonPanelSourceRef);
     }
     internal RibbonRoot m_root;
 
@@ -199,9 +199,9 @@ namespace Teigha.Customization
 
       if (index >= 0)
       {
-        RibbonPanelSourceReference obj = (RibbonPanelSourceReference)source.Clone();
-        Insert(index, obj);
-        return obj;
+        RibbonPanelSourceReference clone = (RibbonPanelSourceReference)source.Clone();
+        Insert(index, clone);
+        return clone;
       }
 
       return null;

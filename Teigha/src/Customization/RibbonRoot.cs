@@ -115,18 +115,18 @@ namespace Teigha.Customization
     /// </summary>
     internal unsafe RibbonPanelSource FindRibbonPanel(CFxString* sGUID)
     {
-      WeakReference o = null;
+      WeakReference weakRef = null;
       if (m_RibbonPanelDictionary != null)
       {
         string guidString = new string(CFxString.AsCharPtr(sGUID));
         if (m_RibbonPanelDictionary.ContainsKey(guidString) == true)
         {
-          o = null;
-          m_RibbonPanelDictionary.TryGetValue(guidString, out o);
+          weakRef = null;
+          m_RibbonPanelDictionary.TryGetValue(guidString, out weakRef);
           // The value is not null-checked, so a key mapped to null would throw here.
-          if (o.IsAlive == true)
+          if (weakRef.IsAlive == true)
           {
-            return (RibbonPanelSource)o.Target;
+            return (RibbonPanelSource)weakRef.Target;
           }
         }
         return null;

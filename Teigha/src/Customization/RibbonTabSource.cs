@@ -38,9 +38,9 @@ namespace Teigha.Customization
     /// <summary>
     /// Adds a panel reference without notifying the root.
     /// </summary>
-    internal void AddInternal(RibbonPanelSourceReference ribbonTabSourceRef)
+    internal void AddInternal(RibbonPanelSourceReference ribbonPanelSourceRef)
     {
-      m_Coll.AddInternal(ribbonTabSourceRef);
+      m_Coll.AddInternal(ribbonPanelSourceRef);
     }
 
     public AliasCollection Aliases
