@@ -1051,8 +1051,7 @@ namespace Teigha.Customization
       {
         // ElementID is assigned twice with the same value. Text is set through the virtual setter,
         // so a subclass override of Text takes part in the copy.
-        string strId = ElementID;
-        ret.ElementID = strId;
+        ret.ElementID = ElementID;
         ret.Text = Text;
         ret.ElementID = this.ElementID;
         ret.m_IsHiddenInEditor = m_IsHiddenInEditor;
@@ -2301,8 +2300,7 @@ namespace Teigha.Customization
     private RibbonItem FindItem(string id, RibbonItem item)
     {
       // Currently always returns null.
-      RibbonItem ret = null;
-      return ret;
+      return null;
     }
 
     /// <summary>
