@@ -23,7 +23,7 @@ namespace Teigha.Customization
     /// </summary>
     internal void AddInternal(MenuAccelerator mAccl)
     {
-      this.List.Add((object) mAccl);
+      this.List.Add(mAccl);
     }
 
     public MenuAccelerator this[int index]
@@ -32,13 +32,13 @@ namespace Teigha.Customization
       {
         if (index >= 0)
           return (MenuAccelerator) this.List[index];
-        return (MenuAccelerator) null;
+        return null;
       }
       set
       {
         if (index < 0)
           return;
-        this.List[index] = (object) value;
+        this.List[index] = value;
       }
     }
 
@@ -64,7 +64,7 @@ namespace Teigha.Customization
 
     public void Add(MenuAccelerator menuAccelerator)
     {
-      this.List.Add((object) menuAccelerator);
+      this.List.Add(menuAccelerator);
       MenuGroup menuGroup = this.m_MenuGroup;
       if (menuGroup == null)
         return;
@@ -73,7 +73,7 @@ namespace Teigha.Customization
 
     public void Remove(MenuAccelerator element)
     {
-      this.List.Remove((object) element);
+      this.List.Remove(element);
       MenuGroup menuGroup = this.m_MenuGroup;
       if (menuGroup == null)
         return;
@@ -98,7 +98,7 @@ namespace Teigha.Customization
     {
       if (index < 0)
         return;
-      this.List.Insert(index, (object) value);
+      this.List.Insert(index, value);
       MenuGroup menuGroup = this.m_MenuGroup;
       if (menuGroup == null)
         return;
@@ -107,13 +107,13 @@ namespace Teigha.Customization
 
     public int IndexOf(MenuAccelerator value)
     {
-      return this.List.IndexOf((object) value);
+      return this.List.IndexOf(value);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public bool Contains(MenuAccelerator value)
     {
-      return this.List.Contains((object) value);
+      return this.List.Contains(value);
     }
 
     /// <summary>
@@ -123,17 +123,17 @@ namespace Teigha.Customization
     {
       if (array == null || index < 0 || index >= array.Length)
         return;
-      this.List.CopyTo((Array) array, index);
+      this.List.CopyTo(array, index);
     }
 
     public MenuAccelerator Clone(MenuAccelerator sourceMenuAccelerator, MenuAccelerator insertBefore)
     {
-      return (MenuAccelerator) null;
+      return null;
     }
 
     public override CustomizationElement Clone(CustomizationElement source, CustomizationElement insertBefore, ref ContainerCloneAction action)
     {
-      return (CustomizationElement) null;
+      return null;
     }
   }
 }

@@ -18,13 +18,13 @@ namespace Teigha.Customization
       {
         if (index >= 0)
           return (string) this.List[index];
-        return (string) null;
+        return null;
       }
       set
       {
         if (index < 0)
           return;
-        this.List[index] = (object) value;
+        this.List[index] = value;
       }
     }
 
@@ -37,25 +37,25 @@ namespace Teigha.Customization
     /// </summary>
     public void Add(string alias, string insertBefore)
     {
-      if (insertBefore != (string) null)
+      if (insertBefore != null)
       {
-        int index = this.List.IndexOf((object) insertBefore);
+        int index = this.List.IndexOf(insertBefore);
         if (index < 0)
           return;
-        this.List.Insert(index, (object) alias);
+        this.List.Insert(index, alias);
       }
       else
-        this.List.Add((object) alias);
+        this.List.Add(alias);
     }
 
     public void Add(string alias)
     {
-      this.List.Add((object) alias);
+      this.List.Add(alias);
     }
 
     public void Remove(string alias)
     {
-      this.List.Remove((object) alias);
+      this.List.Remove(alias);
     }
 
     public void Remove(int index)
@@ -69,23 +69,23 @@ namespace Teigha.Customization
     {
       if (index < 0)
         return;
-      this.List.Insert(index, (object) alias);
+      this.List.Insert(index, alias);
     }
 
     public override int IndexOf(string alias)
     {
-      return this.List.IndexOf((object) alias);
+      return this.List.IndexOf(alias);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public bool Contains(string alias)
     {
-      return this.List.Contains((object) alias);
+      return this.List.Contains(alias);
     }
 
     public void CopyTo(string[] array, int index)
     {
-      this.List.CopyTo((Array) array, index);
+      this.List.CopyTo(array, index);
     }
 
     /// <summary>
@@ -93,10 +93,10 @@ namespace Teigha.Customization
     /// </summary>
     public void Replace(string newAlias, string oldAlias)
     {
-      int index = this.List.IndexOf((object) oldAlias);
+      int index = this.List.IndexOf(oldAlias);
       if (index < 0)
         return;
-      this.List[index] = (object) newAlias;
+      this.List[index] = newAlias;
     }
   }
 }

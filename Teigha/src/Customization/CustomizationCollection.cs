@@ -20,7 +20,7 @@ namespace Teigha.Customization
 
     internal CustomizationCollection()
     {
-      this.Owner = (CustomizationElement) null;
+      this.Owner = null;
       this.m_IsModified = false;
     }
 
@@ -42,12 +42,12 @@ namespace Teigha.Customization
       {
         if (index >= 0)
           return (CustomizationElement) this.List[index];
-        return (CustomizationElement) null;
+        return null;
       }
       // Unlike the getter, a negative index is not guarded here, so the list throws.
       set
       {
-        this.List[index] = (object) value;
+        this.List[index] = value;
       }
     }
 
@@ -96,7 +96,7 @@ namespace Teigha.Customization
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool Contains(CustomizationElement customElement)
     {
-      return this.List.Contains((object) customElement);
+      return this.List.Contains(customElement);
     }
 
     /// <summary>
@@ -115,7 +115,7 @@ namespace Teigha.Customization
 
     protected virtual void OnInsert(int index, CustomizationElement element)
     {
-      base.OnInsert(index, (object) element);
+      base.OnInsert(index, element);
     }
 
     /// <summary>
@@ -123,13 +123,13 @@ namespace Teigha.Customization
     /// </summary>
     public virtual void Replace(CustomizationElement existElement, CustomizationElement newElement)
     {
-      if (!this.List.Contains((object) existElement))
+      if (!this.List.Contains(existElement))
         return;
-      int index = this.List.IndexOf((object) existElement);
+      int index = this.List.IndexOf(existElement);
       if (index < 0)
         return;
       this.List.RemoveAt(index);
-      this.List.Insert(index, (object) newElement);
+      this.List.Insert(index, newElement);
     }
 
     protected void MoveItems(object tabItemInsertBefore, System.Collections.ArrayList movedItems)

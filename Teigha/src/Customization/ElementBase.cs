@@ -21,8 +21,8 @@ namespace Teigha.Customization
     /// </summary>
     internal ElementBase()
     {
-      this.m_Parent = (Teigha.Customization.ElementBase) null;
-      this.m_CustomizationSection = (CustomizationSection) null;
+      this.m_Parent = null;
+      this.m_CustomizationSection = null;
       this.m_IsModified = false;
     }
 

@@ -23,19 +23,19 @@ namespace Teigha.Customization
       {
         if (index >= 0)
           return (MacroGroup) this.List[index];
-        return (MacroGroup) null;
+        return null;
       }
       set
       {
         if (index < 0)
           return;
-        this.List[index] = (object) value;
+        this.List[index] = value;
       }
     }
 
     public void Add(MacroGroup macroGroup)
     {
-      this.List.Add((object) macroGroup);
+      this.List.Add(macroGroup);
     }
 
     public void Remove(int index)
@@ -49,12 +49,12 @@ namespace Teigha.Customization
     {
       if (index < 0)
         return;
-      this.List.Insert(index, (object) value);
+      this.List.Insert(index, value);
     }
 
     public int IndexOf(MacroGroup value)
     {
-      return this.List.IndexOf((object) value);
+      return this.List.IndexOf(value);
     }
 
     /// <summary>
@@ -74,14 +74,14 @@ namespace Teigha.Customization
     [return: MarshalAs(UnmanagedType.U1)]
     public bool Contains(MacroGroup value)
     {
-      return this.List.Contains((object) value);
+      return this.List.Contains(value);
     }
 
     public void CopyTo(MacroGroup[] array, int index)
     {
       if (index < 0)
         return;
-      this.List.CopyTo((Array) array, index);
+      this.List.CopyTo(array, index);
     }
   }
 
@@ -107,7 +107,7 @@ namespace Teigha.Customization
     /// </summary>
     internal void AddInternal(DoubleClickAction doubleclickAction)
     {
-      this.List.Add((object) doubleclickAction);
+      this.List.Add(doubleclickAction);
     }
 
     public DoubleClickAction this[int index]
@@ -116,19 +116,19 @@ namespace Teigha.Customization
       {
         if (index >= 0)
           return (DoubleClickAction) this.List[index];
-        return (DoubleClickAction) null;
+        return null;
       }
       set
       {
         if (index < 0)
           return;
-        this.List[index] = (object) value;
+        this.List[index] = value;
       }
     }
 
     public void Add(DoubleClickAction doubleclickAction)
     {
-      this.List.Add((object) doubleclickAction);
+      this.List.Add(doubleclickAction);
       MenuGroup menuGroup = this.m_MenuGroup;
       if (menuGroup == null)
         return;
@@ -137,7 +137,7 @@ namespace Teigha.Customization
 
     public void Remove(DoubleClickAction element)
     {
-      this.List.Remove((object) element);
+      this.List.Remove(element);
       MenuGroup menuGroup = this.m_MenuGroup;
       if (menuGroup == null)
         return;
@@ -163,7 +163,7 @@ namespace Teigha.Customization
     {
       if (index < 0)
         return;
-      this.List.Insert(index, (object) value);
+      this.List.Insert(index, value);
       MenuGroup menuGroup = this.m_MenuGroup;
       if (menuGroup == null)
         return;
@@ -172,13 +172,13 @@ namespace Teigha.Customization
 
     public int IndexOf(DoubleClickAction value)
     {
-      return this.List.IndexOf((object) value);
+      return this.List.IndexOf(value);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public bool Contains(DoubleClickAction value)
     {
-      return this.List.Contains((object) value);
+      return this.List.Contains(value);
     }
 
     /// <summary>
@@ -188,17 +188,17 @@ namespace Teigha.Customization
     {
       if (array == null || index < 0 || index >= array.Length)
         return;
-      this.List.CopyTo((Array) array, index);
+      this.List.CopyTo(array, index);
     }
 
     public DoubleClickAction Clone(DoubleClickAction sourceDoubleClickAction, DoubleClickAction insertBefore)
     {
-      return (DoubleClickAction) null;
+      return null;
     }
 
     public override CustomizationElement Clone(CustomizationElement source, CustomizationElement insertBefore, ref ContainerCloneAction action)
     {
-      return (CustomizationElement) null;
+      return null;
     }
 
     protected virtual void PostProcessCollection(MenuGroup owner)
@@ -220,7 +220,7 @@ namespace Teigha.Customization
     {
       get
       {
-        return (Macro) null;
+        return null;
       }
     }
 
@@ -244,7 +244,7 @@ namespace Teigha.Customization
     {
       get
       {
-        return (object) null;
+        return null;
       }
     }
 
@@ -274,7 +274,7 @@ namespace Teigha.Customization
 
     public virtual IEnumerator GetEnumerator()
     {
-      return (IEnumerator) null;
+      return null;
     }
   }
 
@@ -288,13 +288,13 @@ namespace Teigha.Customization
     /// <summary>
     /// Shares macIn's native pointer; the two macros then refer to the same native definition.
     /// </summary>
-    public unsafe Macro(Macro macIn, MenuMacro parent) : base((Teigha.Customization.ElementBase) parent)
+    public unsafe Macro(Macro macIn, MenuMacro parent) : base(parent)
     {
       this.m_pImpl = macIn.m_pImpl;
       this.m_ToolTip = new ToolTip(this);
     }
 
-    internal unsafe Macro(CFxUIItemDefinition* pUIItemDef, MenuMacro parent) : base((Teigha.Customization.ElementBase) parent)
+    internal unsafe Macro(CFxUIItemDefinition* pUIItemDef, MenuMacro parent) : base(parent)
     {
       this.m_pImpl = pUIItemDef;
       this.m_ToolTip = new ToolTip(this);
@@ -307,11 +307,11 @@ namespace Teigha.Customization
     {
       get
       {
-        return CFxUIObject.Of((void*) this.m_pImpl)["Name"];
+        return CFxUIObject.Of(this.m_pImpl)["Name"];
       }
       set
       {
-        CFxUIObject.Of((void*) this.m_pImpl)["Name"] = value;
+        CFxUIObject.Of(this.m_pImpl)["Name"] = value;
       }
     }
 
@@ -322,11 +322,11 @@ namespace Teigha.Customization
     {
       get
       {
-        return CFxUIObject.Of((void*) this.m_pImpl)["HelpString"];
+        return CFxUIObject.Of(this.m_pImpl)["HelpString"];
       }
       set
       {
-        CFxUIObject.Of((void*) this.m_pImpl)["HelpString"] = value;
+        CFxUIObject.Of(this.m_pImpl)["HelpString"] = value;
       }
     }
 
@@ -334,7 +334,7 @@ namespace Teigha.Customization
     {
       get
       {
-        return (StringCollection) null;
+        return null;
       }
       set
       {
@@ -357,7 +357,7 @@ namespace Teigha.Customization
     {
       get
       {
-        return (Bitmap) null;
+        return null;
       }
     }
 
@@ -365,7 +365,7 @@ namespace Teigha.Customization
     {
       get
       {
-        return (Bitmap) null;
+        return null;
       }
     }
 
@@ -389,7 +389,7 @@ namespace Teigha.Customization
       }
       set
       {
-        base.Parent = (Teigha.Customization.ElementBase) value;
+        base.Parent = value;
       }
     }
 
@@ -399,7 +399,7 @@ namespace Teigha.Customization
 
     private Bitmap GetImageBitmapHelper([MarshalAs(UnmanagedType.U1)] bool small)
     {
-      return (Bitmap) null;
+      return null;
     }
 
     private void FireImageUpdated(string oldImage, string newImage)

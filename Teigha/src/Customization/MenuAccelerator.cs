@@ -11,7 +11,7 @@ namespace Teigha.Customization
     /// The index argument is ignored; this behaves the same as the two-argument form. The native
     /// accelerator pointer is shared with the source.
     /// </summary>
-    public unsafe MenuAccelerator(MenuAccelerator sourceAccelerator, MenuGroup parent, int index) : base((Teigha.Customization.ElementBase) parent)
+    public unsafe MenuAccelerator(MenuAccelerator sourceAccelerator, MenuGroup parent, int index) : base(parent)
     {
       MenuMacro menuMacroReference = sourceAccelerator.m_MenuMacroReference;
       if (menuMacroReference != null)
@@ -19,7 +19,7 @@ namespace Teigha.Customization
       this.m_pImpl = sourceAccelerator.m_pImpl;
     }
 
-    public unsafe MenuAccelerator(MenuAccelerator sourceAccelerator, MenuGroup parent) : base((Teigha.Customization.ElementBase) parent)
+    public unsafe MenuAccelerator(MenuAccelerator sourceAccelerator, MenuGroup parent) : base(parent)
     {
       MenuMacro menuMacroReference = sourceAccelerator.m_MenuMacroReference;
       if (menuMacroReference != null)
@@ -30,7 +30,7 @@ namespace Teigha.Customization
     /// <summary>
     /// Wraps a native accelerator read from a customization file; menuMacro is the macro it runs.
     /// </summary>
-    internal unsafe MenuAccelerator(CFxUIAccelerator* pImpl, MenuGroup parent, MenuMacro menuMacro) : base((Teigha.Customization.ElementBase) parent)
+    internal unsafe MenuAccelerator(CFxUIAccelerator* pImpl, MenuGroup parent, MenuMacro menuMacro) : base(parent)
     {
       this.m_MenuMacroReference = menuMacro;
       this.m_pImpl = pImpl;
@@ -44,7 +44,7 @@ namespace Teigha.Customization
       }
       set
       {
-        base.Parent = (Teigha.Customization.ElementBase) value;
+        base.Parent = value;
       }
     }
 
@@ -62,7 +62,7 @@ namespace Teigha.Customization
 
     protected override string GetUIDPrefix()
     {
-      return (string) null;
+      return null;
     }
 
     protected override void PostProcess(Teigha.Customization.ElementBase mr)

@@ -19,7 +19,7 @@ namespace Teigha.Customization
     internal bool m_AnyModified;
 
     public MenuGroup()
-      : this((CustomizationSection) null)
+      : this(null)
     {
     }
 
@@ -29,7 +29,7 @@ namespace Teigha.Customization
     /// </summary>
     internal MenuGroup(CustomizationSection section)
     {
-      this.m_Parent = (Teigha.Customization.ElementBase) section;
+      this.m_Parent = section;
       this.SetCustomizationSection(section);
       this.m_PopMenus = new PopMenuCollection(this);
       this.m_Toolbars = new ToolbarCollection(this);
@@ -126,10 +126,10 @@ namespace Teigha.Customization
           WeakReference weakReference = macroGroup.m_MacroDictionary[id];
           if (weakReference.IsAlive)
             return (MenuMacro) weakReference.Target;
-          return (MenuMacro) null;
+          return null;
         }
       }
-      return (MenuMacro) null;
+      return null;
     }
 
     internal void OnMenuMacroAdded(MenuMacro menuMacro)
@@ -156,7 +156,7 @@ namespace Teigha.Customization
         foreach (MenuMacro menuMacro in macroGroup.m_MenuMacros)
         {
           if (menuMacro.ElementID != null)
-            macroGroup.m_MacroDictionary[menuMacro.ElementID] = new WeakReference((object) menuMacro);
+            macroGroup.m_MacroDictionary[menuMacro.ElementID] = new WeakReference(menuMacro);
         }
       }
       this.m_MacroGroups.m_IsModified = true;

@@ -20,7 +20,7 @@ namespace Teigha.Customization
 
     internal MenuGroupItemsCollection()
     {
-      this.Owner = (MenuGroup) null;
+      this.Owner = null;
       this.m_IsModified = false;
     }
 
@@ -42,7 +42,7 @@ namespace Teigha.Customization
       {
         if (index >= 0)
           return (CustomizationElement) this.List[index];
-        return (CustomizationElement) null;
+        return null;
       }
     }
 
@@ -81,19 +81,19 @@ namespace Teigha.Customization
     /// </summary>
     public virtual CustomizationElement Clone(CustomizationElement source, CustomizationElement insertBefore, ref ContainerCloneAction action)
     {
-      if (this.List.IndexOf((object) insertBefore) >= 0)
+      if (this.List.IndexOf(insertBefore) >= 0)
       {
         switch (action)
         {
           case ContainerCloneAction.InsertBefore:
-            return (CustomizationElement) null;
+            return null;
           case ContainerCloneAction.Add:
-            return (CustomizationElement) null;
+            return null;
           case ContainerCloneAction.ReplaceExisting:
-            return (CustomizationElement) null;
+            return null;
         }
       }
-      return (CustomizationElement) null;
+      return null;
     }
 
     /// <summary>

@@ -16,7 +16,7 @@ namespace Teigha.Customization
     /// parent.m_CustomizationSection, so this chain throws unless an intermediate base handles
     /// null.
     /// </summary>
-    public unsafe MenuMacro(string id, string name, string command, string helpStr, string smlImage, string lgImage) : base((Teigha.Customization.ElementBase) null, default(Version))
+    public unsafe MenuMacro(string id, string name, string command, string helpStr, string smlImage, string lgImage) : base(null, default(Version))
     {
       CFxUIItemDefinition* pDef = this.CreateItemDefinition(id, name, command, helpStr, smlImage, lgImage);
       this.m_mac = new Macro(pDef, this);
@@ -26,7 +26,7 @@ namespace Teigha.Customization
     /// <summary>
     /// The tag becomes the item id; help text and images are left empty.
     /// </summary>
-    public unsafe MenuMacro(MacroGroup parent, string name, string command, string tag, MacroType macroType) : base((Teigha.Customization.ElementBase) parent, default(Version))
+    public unsafe MenuMacro(MacroGroup parent, string name, string command, string tag, MacroType macroType) : base(parent, default(Version))
     {
       Macro macro = new Macro(this.CreateItemDefinition(tag, name, command, string.Empty, string.Empty, string.Empty), this);
       this.m_mac = macro;
@@ -34,7 +34,7 @@ namespace Teigha.Customization
       this.m_MacColl = new MacroCollection();
     }
 
-    public unsafe MenuMacro(MacroGroup parent, string name, string command, string tag) : base((Teigha.Customization.ElementBase) parent, default(Version))
+    public unsafe MenuMacro(MacroGroup parent, string name, string command, string tag) : base(parent, default(Version))
     {
       CFxUIItemDefinition* pDef = this.CreateItemDefinition(tag, name, command, string.Empty, string.Empty, string.Empty);
       this.m_mac = new Macro(pDef, this);
@@ -44,7 +44,7 @@ namespace Teigha.Customization
     /// <summary>
     /// Wraps an existing native item definition instead of creating a new one.
     /// </summary>
-    internal unsafe MenuMacro(CFxUIItemDefinition* pDef, MacroGroup parent) : base((Teigha.Customization.ElementBase) parent, default(Version))
+    internal unsafe MenuMacro(CFxUIItemDefinition* pDef, MacroGroup parent) : base(parent, default(Version))
     {
       this.m_mac = new Macro(pDef, this);
       this.m_MacColl = new MacroCollection();
@@ -58,7 +58,7 @@ namespace Teigha.Customization
       }
       set
       {
-        base.Parent = (Teigha.Customization.ElementBase) value;
+        base.Parent = value;
       }
     }
 
