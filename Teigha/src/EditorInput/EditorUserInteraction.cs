@@ -15,9 +15,9 @@ namespace Teigha.EditorInput
     /// <summary>
     /// Only the disposing path does work; a false argument releases nothing here.
     /// </summary>
-    protected  void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected  void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-      if (A_0)
+      if (disposing)
         this.DisposeManaged();
     }
 

@@ -46,11 +46,11 @@ namespace Teigha.EditorInput
     /// ending the process.
     /// </summary>
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
       // Explicit disposal releases only managed state; unmanaged state is released only on the
       // non-disposing path.
-      if (A_0)
+      if (disposing)
         this.DisposeManaged();
       else
       {

@@ -24,21 +24,21 @@ namespace Teigha.Windows
     }
 
     internal abstract ImageSource GetImage();
-    internal abstract void SetImage(ImageSource A_0);
+    internal abstract void SetImage(ImageSource image);
     internal abstract ImageSource GetLargeImage();
-    internal abstract void SetLargeImage(ImageSource A_0);
+    internal abstract void SetLargeImage(ImageSource image);
     [return: MarshalAs(UnmanagedType.U1)]
     internal abstract bool GetShowImage();
-    internal abstract void SetShowImage([MarshalAs(UnmanagedType.U1)] bool A_0);
+    internal abstract void SetShowImage([MarshalAs(UnmanagedType.U1)] bool showImage);
     [return: MarshalAs(UnmanagedType.U1)]
     internal abstract bool GetShowText();
-    internal abstract void SetShowText([MarshalAs(UnmanagedType.U1)] bool A_0);
+    internal abstract void SetShowText([MarshalAs(UnmanagedType.U1)] bool showText);
     internal abstract RibbonItemSize GetRibbonSize();
-    internal abstract void SetRibbonSize(RibbonItemSize A_0);
+    internal abstract void SetRibbonSize(RibbonItemSize size);
     internal abstract string GetText();
-    internal abstract void SetText(string A_0);
+    internal abstract void SetText(string text);
     internal abstract object GetTooltip();
-    internal abstract void SetTooltip(object A_0);
+    internal abstract void SetTooltip(object tooltip);
     /// <summary>
     /// Clone relies on each subclass returning its own copy.
     /// </summary>

@@ -64,9 +64,9 @@ namespace Teigha.Windows
         m_pHostEvent(sender, e);
     }
 
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-      if (A_0)
+      if (disposing)
         DisposeManaged();
     }
 
