@@ -24,7 +24,7 @@ namespace Teigha.ApplicationServices
     {
       this.Dispose(true);
       // Cleanup is complete after Dispose(true), so a finalizer pass is not needed.
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
   }
 }

@@ -396,7 +396,7 @@ namespace Teigha.EditorInput
             // handler removed on another thread between those two reads could leave it null at the
             // invoke.
             if (eei != null && eei.m_pDraggingEvent != null)
-                eei.m_pDraggingEvent((object)sender, e);
+                eei.m_pDraggingEvent(sender, e);
         }
 
         public event DraggingEndedEventHandler DraggingEnded
@@ -419,7 +419,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pDraggingEndedEvent != null)
-                eei.m_pDraggingEndedEvent((object)sender, e);
+                eei.m_pDraggingEndedEvent(sender, e);
         }
 
         /// <summary>
@@ -446,7 +446,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pEnteringQuiescentStateEvent != null)
-                eei.m_pEnteringQuiescentStateEvent((object)sender, e);
+                eei.m_pEnteringQuiescentStateEvent(sender, e);
         }
 
         public event EventHandler LeavingQuiescentState
@@ -469,7 +469,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pLeavingQuiescentStateEvent != null)
-                eei.m_pLeavingQuiescentStateEvent((object)sender, e);
+                eei.m_pLeavingQuiescentStateEvent(sender, e);
         }
 
         /// <summary>
@@ -496,7 +496,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPointMonitorEvent != null)
-                eei.m_pPointMonitorEvent((object)sender, e);
+                eei.m_pPointMonitorEvent(sender, e);
         }
 
         /// <summary>
@@ -523,7 +523,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptedForAngleEvent != null)
-                eei.m_pPromptedForAngleEvent((object)sender, e);
+                eei.m_pPromptedForAngleEvent(sender, e);
         }
 
         public event PromptPointResultEventHandler PromptedForCorner
@@ -546,7 +546,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptedForCornerEvent != null)
-                eei.m_pPromptedForCornerEvent((object)sender, e);
+                eei.m_pPromptedForCornerEvent(sender, e);
         }
 
         public event PromptDoubleResultEventHandler PromptedForDistance
@@ -569,7 +569,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptedForDistanceEvent != null)
-                eei.m_pPromptedForDistanceEvent((object)sender, e);
+                eei.m_pPromptedForDistanceEvent(sender, e);
         }
 
         public event PromptDoubleResultEventHandler PromptedForDouble
@@ -592,7 +592,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptedForDoubleEvent != null)
-                eei.m_pPromptedForDoubleEvent((object)sender, e);
+                eei.m_pPromptedForDoubleEvent(sender, e);
         }
 
         public event PromptEntityResultEventHandler PromptedForEntity
@@ -615,7 +615,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptedForEntityEvent != null)
-                eei.m_pPromptedForEntityEvent((object)sender, e);
+                eei.m_pPromptedForEntityEvent(sender, e);
         }
 
         public event PromptIntegerResultEventHandler PromptedForInteger
@@ -638,7 +638,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptedForIntegerEvent != null)
-                eei.m_pPromptedForIntegerEvent((object)sender, e);
+                eei.m_pPromptedForIntegerEvent(sender, e);
         }
 
         /// <summary>
@@ -665,7 +665,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptedForKeywordEvent != null)
-                eei.m_pPromptedForKeywordEvent((object)sender, e);
+                eei.m_pPromptedForKeywordEvent(sender, e);
         }
 
         public event PromptNestedEntityResultEventHandler PromptedForNestedEntity
@@ -688,7 +688,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptedForNestedEntityEvent != null)
-                eei.m_pPromptedForNestedEntityEvent((object)sender, e);
+                eei.m_pPromptedForNestedEntityEvent(sender, e);
         }
 
         public event PromptPointResultEventHandler PromptedForPoint
@@ -711,7 +711,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptedForPointEvent != null)
-                eei.m_pPromptedForPointEvent((object)sender, e);
+                eei.m_pPromptedForPointEvent(sender, e);
         }
 
         public event PromptSelectionResultEventHandler PromptedForSelection
@@ -734,7 +734,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptedForSelectionEvent != null)
-                eei.m_pPromptedForSelectionEvent((object)sender, e);
+                eei.m_pPromptedForSelectionEvent(sender, e);
         }
 
         public event PromptStringResultEventHandler PromptedForString
@@ -757,7 +757,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptedForStringEvent != null)
-                eei.m_pPromptedForStringEvent((object)sender, e);
+                eei.m_pPromptedForStringEvent(sender, e);
         }
 
         /// <summary>
@@ -784,7 +784,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptForEntityEndingEvent != null)
-                eei.m_pPromptForEntityEndingEvent((object)sender, e);
+                eei.m_pPromptForEntityEndingEvent(sender, e);
         }
 
         public event PromptForSelectionEndingEventHandler PromptForSelectionEnding
@@ -807,7 +807,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptForSelectionEndingEvent != null)
-                eei.m_pPromptForSelectionEndingEvent((object)sender, e);
+                eei.m_pPromptForSelectionEndingEvent(sender, e);
         }
 
         /// <summary>
@@ -833,7 +833,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptingForAngleEvent != null)
-                eei.m_pPromptingForAngleEvent((object)sender, e);
+                eei.m_pPromptingForAngleEvent(sender, e);
         }
 
         public event PromptPointOptionsEventHandler PromptingForCorner
@@ -856,7 +856,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptingForCornerEvent != null)
-                eei.m_pPromptingForCornerEvent((object)sender, e);
+                eei.m_pPromptingForCornerEvent(sender, e);
         }
 
         public event PromptDistanceOptionsEventHandler PromptingForDistance
@@ -879,7 +879,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptingForDistanceEvent != null)
-                eei.m_pPromptingForDistanceEvent((object)sender, e);
+                eei.m_pPromptingForDistanceEvent(sender, e);
         }
 
         public event PromptDoubleOptionsEventHandler PromptingForDouble
@@ -902,7 +902,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptingForDoubleEvent != null)
-                eei.m_pPromptingForDoubleEvent((object)sender, e);
+                eei.m_pPromptingForDoubleEvent(sender, e);
         }
 
         public event PromptEntityOptionsEventHandler PromptingForEntity
@@ -925,7 +925,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptingForEntityEvent != null)
-                eei.m_pPromptingForEntityEvent((object)sender, e);
+                eei.m_pPromptingForEntityEvent(sender, e);
         }
 
         public event PromptIntegerOptionsEventHandler PromptingForInteger
@@ -948,7 +948,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptingForIntegerEvent != null)
-                eei.m_pPromptingForIntegerEvent((object)sender, e);
+                eei.m_pPromptingForIntegerEvent(sender, e);
         }
 
         public event PromptKeywordOptionsEventHandler PromptingForKeyword
@@ -971,7 +971,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptingForKeywordEvent != null)
-                eei.m_pPromptingForKeywordEvent((object)sender, e);
+                eei.m_pPromptingForKeywordEvent(sender, e);
         }
 
         public event PromptNestedEntityOptionsEventHandler PromptingForNestedEntity
@@ -994,7 +994,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptingForNestedEntityEvent != null)
-                eei.m_pPromptingForNestedEntityEvent((object)sender, e);
+                eei.m_pPromptingForNestedEntityEvent(sender, e);
         }
 
         public event PromptPointOptionsEventHandler PromptingForPoint
@@ -1017,7 +1017,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptingForPointEvent != null)
-                eei.m_pPromptingForPointEvent((object)sender, e);
+                eei.m_pPromptingForPointEvent(sender, e);
         }
 
         public event PromptSelectionOptionsEventHandler PromptingForSelection
@@ -1040,7 +1040,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptingForSelectionEvent != null)
-                eei.m_pPromptingForSelectionEvent((object)sender, e);
+                eei.m_pPromptingForSelectionEvent(sender, e);
         }
 
         public event PromptStringOptionsEventHandler PromptingForString
@@ -1063,7 +1063,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pPromptingForStringEvent != null)
-                eei.m_pPromptingForStringEvent((object)sender, e);
+                eei.m_pPromptingForStringEvent(sender, e);
         }
 
         public event RolloverEventHandler Rollover
@@ -1086,7 +1086,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pRolloverEvent != null)
-                eei.m_pRolloverEvent((object)sender, e);
+                eei.m_pRolloverEvent(sender, e);
         }
 
         public event SelectionAddedEventHandler SelectionAdded
@@ -1109,7 +1109,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pSelectionAddedEvent != null)
-                eei.m_pSelectionAddedEvent((object)sender, e);
+                eei.m_pSelectionAddedEvent(sender, e);
         }
 
         public event SelectionRemovedEventHandler SelectionRemoved
@@ -1132,7 +1132,7 @@ namespace Teigha.EditorInput
         {
             EditorEventImpl eei = EditorEventImpl.GetEventImpl(this);
             if (eei != null && eei.m_pSelectionRemovedEvent != null)
-                eei.m_pSelectionRemovedEvent((object)sender, e);
+                eei.m_pSelectionRemovedEvent(sender, e);
         }
 
         #endregion

@@ -46,7 +46,7 @@ namespace Teigha.ApplicationServices.Core
 
     public unsafe static void ShowAlertDialog(string message)
     {
-      System.Windows.Forms.MessageBox.Show((System.Windows.Forms.IWin32Window) new Win32WindowImpl((IntPtr) GetMainFrame()), message, message, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+      System.Windows.Forms.MessageBox.Show(new Win32WindowImpl((IntPtr) GetMainFrame()), message, message, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
     }
 
     public static bool? ShowModalWindow(Window owner, Window formToShow, [MarshalAs(UnmanagedType.U1)] bool persistSizeAndPosition)
