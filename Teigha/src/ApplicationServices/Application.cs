@@ -35,12 +35,7 @@ namespace Teigha.ApplicationServices
     public unsafe static DialogResult ShowModalDialog(Form formToShow)
     {
       // No owner is taken here, so the main frame is always the owner.
-      IWin32Window win32Window = null;
-      if (win32Window == null)
-      {
-        win32Window = new Win32WindowImpl((IntPtr) GetMainFrame());
-      }
-      return formToShow.ShowDialog(win32Window);
+      return formToShow.ShowDialog(new Win32WindowImpl((IntPtr) GetMainFrame()));
     }
 
     public unsafe static void ShowModelessDialog(IWin32Window owner, Form formToShow, [MarshalAs(UnmanagedType.U1)] bool persistSizeAndPosition)
@@ -67,12 +62,7 @@ namespace Teigha.ApplicationServices
 
     public unsafe static void ShowModelessDialog(Form formToShow)
     {
-      IWin32Window win32Window = null;
-      if (win32Window == null)
-      {
-        win32Window = new Win32WindowImpl((IntPtr) GetMainFrame());
-      }
-      formToShow.Show(win32Window);
+      formToShow.Show(new Win32WindowImpl((IntPtr) GetMainFrame()));
     }
     
     [return: MarshalAs(UnmanagedType.U1)]

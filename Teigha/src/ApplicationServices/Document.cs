@@ -470,8 +470,7 @@ namespace Teigha.ApplicationServices
     /// </summary>
     internal unsafe CFxDocument* GetImpObj()
     {
-      IntPtr ptr = UnmanagedObject;
-      return (CFxDocument*)ptr.ToPointer();
+      return (CFxDocument*)UnmanagedObject.ToPointer();
     }
 
     internal ArrayList m_CmdQueue;
@@ -545,8 +544,7 @@ namespace Teigha.ApplicationServices
       // The lock flag is set before the DocumentLock is created, so IsLocked already returns true
       // while that constructor runs.
       m_bLocked = true;
-      DocumentLock docLock = new DocumentLock(this);
-      return docLock;
+      return new DocumentLock(this);
     }
 
     /// <summary>
@@ -585,8 +583,7 @@ namespace Teigha.ApplicationServices
       // from reaching Database propagate, since nothing here catches them.
       get
       {
-        RXObject txManager = Database.TransactionManager;
-        return new TransactionManager(txManager.UnmanagedObject, true);
+        return new TransactionManager(Database.TransactionManager.UnmanagedObject, true);
       }
     }
 
@@ -599,8 +596,7 @@ namespace Teigha.ApplicationServices
     /// </summary>
     internal void LockViolationException()
     {
-      System.Exception exception = new System.Exception("eLockViolation");
-      throw exception;
+      throw new System.Exception("eLockViolation");
     }
     #endregion
 
@@ -621,8 +617,7 @@ namespace Teigha.ApplicationServices
       {
         while (iter.MoveNext())
         {
-          var val = iter.Current;
-          arr.SetValue(val, index++);
+          arr.SetValue(iter.Current, index++);
         }
       }
       finally
@@ -1053,8 +1048,7 @@ namespace Teigha.ApplicationServices
     /// </summary>
     public unsafe Win32WindowImpl(HWND__ *hWnd)
     {
-      IntPtr pp = new IntPtr(hWnd);
-      m_pHandle = pp;
+      m_pHandle = new IntPtr(hWnd);
     }
 
     public Win32WindowImpl(IntPtr hWnd)

@@ -25,11 +25,7 @@ namespace msclr
     {
       // A null buffer is skipped, so disposing an empty handle does nothing.
       if (m_handle != null)
-      {
-        IDisposable handle = m_handle;
-        if (handle != null)
-          handle.Dispose();
-      }
+        m_handle.Dispose();
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -74,8 +74,7 @@ namespace Teigha.ApplicationServices.Core
       // dialog falls back to the editor's main frame as owner.
       if (owner == IntPtr.Zero)
       {
-        IntPtr intPtr = new IntPtr((void*) GetMainFrame());
-        owner = intPtr;
+        owner = new IntPtr((void*) GetMainFrame());
       }
       // The owner must be set through WindowInteropHelper before ShowDialog, because the main
       // frame is a Win32 handle and not a WPF Window that could be assigned to Owner.
@@ -114,8 +113,7 @@ namespace Teigha.ApplicationServices.Core
       // window stays above it and is minimized with it.
       if (owner == IntPtr.Zero)
       {
-        IntPtr intPtr = new IntPtr((void*) GetMainFrame());
-        owner = intPtr;
+        owner = new IntPtr((void*) GetMainFrame());
       }
       new WindowInteropHelper(formToShow).Owner = owner;
       // Show returns at once, so the caller keeps the window alive and the owner must outlive it.
