@@ -1080,10 +1080,10 @@ internal unsafe struct NativeValue
   {
     // The buffer (its header 16 bytes before the data, a reference count first) gains the
     // target as a holder; the target's old buffer loses one and is freed with its last.
-    long num = *(long*)source;
-    ++*(int*)(num - 16L);
+    long data = *(long*)source;
+    ++*(int*)(data - 16L);
     long old = *(long*)target;
-    *(long*)target = num;
+    *(long*)target = data;
     if (--*(int*)(old - 16L) == 0)
       NativeHost.free(old - 16L);
   }

@@ -98,16 +98,16 @@ namespace Teigha.Windows
             :
             base(CreateInternalPalette(name), false)
         {
-            bool bDisposed = false;
+            bool bConstructed = false;
             try
             {
                 m_List = new ArrayList();
                 // Set only after the list exists, so the finally block disposes only on failure.
-                bDisposed = true;
+                bConstructed = true;
             }
             finally
             {
-                if (!bDisposed)
+                if (!bConstructed)
                     base.Dispose(true);
             }
         }
@@ -116,15 +116,15 @@ namespace Teigha.Windows
             :
             base(CreateInternalPalette(name), false)
         {
-            bool bDisposed = false;
+            bool bConstructed = false;
             try
             {
                 m_List = new ArrayList();
-                bDisposed = true;
+                bConstructed = true;
             }
             finally
             {
-                if (!bDisposed)
+                if (!bConstructed)
                     base.Dispose(true);
             }
         }
@@ -133,15 +133,15 @@ namespace Teigha.Windows
             :
             base(CreateInternalPalette(name), false)
         {
-            bool bDisposed = false;
+            bool bConstructed = false;
             try
             {
                 m_List = new ArrayList();
-                bDisposed = true;
+                bConstructed = true;
             }
             finally
             {
-                if (!bDisposed)
+                if (!bConstructed)
                     base.Dispose(true);
             }
         }
@@ -263,7 +263,7 @@ namespace Teigha.Windows
 
         private DockSides ToDockSide(CFxMainFrame._DockWidgetArea area)
         {
-            DockSides none = DockSides.None;
+            DockSides sides = DockSides.None;
             // Checked first so "no area" maps straight to None.
             if (area == CFxMainFrame._DockWidgetArea._NoDockWidgetArea)
             {
@@ -271,21 +271,21 @@ namespace Teigha.Windows
             }
             if ((area & CFxMainFrame._DockWidgetArea._TopDockWidgetArea) != CFxMainFrame._DockWidgetArea._NoDockWidgetArea)
             {
-                none |= DockSides.Top;
+                sides |= DockSides.Top;
             }
             if ((area & CFxMainFrame._DockWidgetArea._BottomDockWidgetArea) != CFxMainFrame._DockWidgetArea._NoDockWidgetArea)
             {
-                none |= DockSides.Bottom;
+                sides |= DockSides.Bottom;
             }
             if ((area & CFxMainFrame._DockWidgetArea._LeftDockWidgetArea) != CFxMainFrame._DockWidgetArea._NoDockWidgetArea)
             {
-                none |= DockSides.Left;
+                sides |= DockSides.Left;
             }
             if ((area & CFxMainFrame._DockWidgetArea._RightDockWidgetArea) != CFxMainFrame._DockWidgetArea._NoDockWidgetArea)
             {
-                none |= DockSides.Right;
+                sides |= DockSides.Right;
             }
-            return none;
+            return sides;
         }
     }
 }

@@ -2,7 +2,7 @@ namespace Teigha.Windows
 {
   public class RibbonPanelSource
   {
-    internal unsafe CFxUIRibbonPanel* m_Pannel;
+    internal unsafe CFxUIRibbonPanel* m_Panel;
     internal RibbonItemCollection m_Items;
 
     /// <summary>
@@ -10,7 +10,7 @@ namespace Teigha.Windows
     /// </summary>
     internal unsafe RibbonPanelSource()
     {
-      m_Pannel = null;
+      m_Panel = null;
     }
 
     /// <summary>
@@ -18,7 +18,7 @@ namespace Teigha.Windows
     /// </summary>
     internal unsafe RibbonPanelSource(CFxUIRibbonPanel* pImpl)
     {
-      m_Pannel = pImpl;
+      m_Panel = pImpl;
     }
   }
 }
