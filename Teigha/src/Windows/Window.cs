@@ -28,7 +28,7 @@ namespace Teigha.Windows
       get { return m_hWnd; }
     }
 
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
       if (!m_bExternal && m_hWnd != IntPtr.Zero)
         NativeHost.ReleaseWindow(m_hWnd);
